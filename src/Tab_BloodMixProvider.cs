@@ -1,0 +1,13 @@
+using UnityEngine;
+using Shark;
+
+namespace Shark
+{
+    /// <summary>
+    /// InstanceProvider	表格实例化提供
+    /// </summary>
+    public class Tab_BloodMixProvider : DataInstance<Tab_BloodMix>
+    {
+
+    }
+}

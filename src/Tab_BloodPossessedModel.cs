@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Shark;
+
+namespace Shark
+{
+    /// <summary>
+    /// One row of the possession model table; the row needs 18 columns, 0 to 17.
+    /// </summary>
+    public class Tab_BloodPossessedModel:IDataUnit
+    {
+            public int ID;
+    public int CharModelID;
+    public int EffectID;
+    public List<int> SkillIDList = new List<int>();
+    public int AnimID;
+    public int EndEffectID;
+    public float CameraOffsetX;
+    public float CameraOffsetY;
+    public float CameraOffsetZ;
+    public float CameraRotateX;
+    public float CameraRotateY;
+    public float CameraRotateZ;
+    public float CameraDistance;
+        private bool mIsInit = false;
+
+
+        public void Load(string dataRow)
+        {
+            if (DataProvider.IsDelayLoad)
+            {
+                this.dataRow = dataRow;
+                // Deferred mode: ID now, everything else from the stored row later.
+                ID = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
+                return;
+            }
+
+            string[] newDes = dataRow.Split('\t');
+
+            ID = int.Parse(newDes[0]);
+            CharModelID = int.Parse(newDes[1]);
+            EffectID = int.Parse(newDes[2]);
+            // Columns 3 to 8 always fill six skill slots.
+            SkillIDList.Add(int.Parse(newDes[3]));
+            SkillIDList.Add(int.Parse(newDes[4]));
+            SkillIDList.Add(int.Parse(newDes[5]));
+            SkillIDList.Add(int.Parse(newDes[6]));
+            SkillIDList.Add(int.Parse(newDes[7]));
+            SkillIDList.Add(int.Parse(newDes[8]));
+            AnimID = int.Parse(newDes[9]);
+            EndEffectID = int.Parse(newDes[10]);
+            // Camera values use float.Parse with the current culture, so a decimal separator in
+            // the sheet that differs from the culture's makes parsing fail or read the wrong
+            // value.
+            CameraOffsetX = float.Parse(newDes[11]);
+            CameraOffsetY = float.Parse(newDes[12]);
+            CameraOffsetZ = float.Parse(newDes[13]);
+            CameraRotateX = float.Parse(newDes[14]);
+            CameraRotateY = float.Parse(newDes[15]);
+            CameraRotateZ = float.Parse(newDes[16]);
+            CameraDistance = float.Parse(newDes[17]);
+
+            mIsInit = true;
+        }
+
+        public int GetId()
+        {
+            return this.ID;
+        }
+
+        private string dataRow = string.Empty;
+        /// <summary>
+        /// Same layout as Load, starting at column 1 because ID is already set.
+        /// </summary>
+        private void Init()
+        {
+            string[] newDes = dataRow.Split('\t');
+
+            CharModelID = int.Parse(newDes[1]);
+            EffectID = int.Parse(newDes[2]);
+            SkillIDList.Add(int.Parse(newDes[3]));
+            SkillIDList.Add(int.Parse(newDes[4]));
+            SkillIDList.Add(int.Parse(newDes[5]));
+            SkillIDList.Add(int.Parse(newDes[6]));
+            SkillIDList.Add(int.Parse(newDes[7]));
+            SkillIDList.Add(int.Parse(newDes[8]));
+            AnimID = int.Parse(newDes[9]);
+            EndEffectID = int.Parse(newDes[10]);
+            CameraOffsetX = float.Parse(newDes[11]);
+            CameraOffsetY = float.Parse(newDes[12]);
+            CameraOffsetZ = float.Parse(newDes[13]);
+            CameraRotateX = float.Parse(newDes[14]);
+            CameraRotateY = float.Parse(newDes[15]);
+            CameraRotateZ = float.Parse(newDes[16]);
+            CameraDistance = float.Parse(newDes[17]);
+
+            mIsInit = true;
+            dataRow = string.Empty;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Shark 
+{
+	/// <summary>
+	/// Holds this table's rows; the base class does the work.
+	/// </summary>
+	public class Tab_CloseUpShotProvider : DataInstance<Tab_CloseUpShot>
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Shark
+{
+    /// <summary>
+    /// Lookup container for guide-trigger rows, keyed through GetId.
+    /// </summary>
+    public class Tab_GuideTypeProvider : DataInstance<Tab_GuideType>
+    {
+    }
+}

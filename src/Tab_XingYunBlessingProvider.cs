@@ -1,0 +1,10 @@
+namespace Shark
+{
+	/// <summary>
+	/// Lookup of Tab_XingYunBlessing records by EventId.
+	/// </summary>
+	public class Tab_XingYunBlessingProvider : DataInstance<Tab_XingYunBlessing>
+	{
+	
+	}
+}
