@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -40,25 +41,25 @@ namespace Shark
             
             this.Id = int.Parse(temp[cloumIndex_++]);
             this.TimeList.Add(int.Parse(temp[cloumIndex_++]));
-            this.SpeedXList.Add(float.Parse(temp[cloumIndex_++]));
-            this.SpeedYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.SpeedZList.Add(float.Parse(temp[cloumIndex_++]));
+            this.SpeedXList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.SpeedYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.SpeedZList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
             this.TimeList.Add(int.Parse(temp[cloumIndex_++]));
-            this.SpeedXList.Add(float.Parse(temp[cloumIndex_++]));
-            this.SpeedYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.SpeedZList.Add(float.Parse(temp[cloumIndex_++]));
+            this.SpeedXList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.SpeedYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.SpeedZList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
             this.TimeList.Add(int.Parse(temp[cloumIndex_++]));
-            this.SpeedXList.Add(float.Parse(temp[cloumIndex_++]));
-            this.SpeedYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.SpeedZList.Add(float.Parse(temp[cloumIndex_++]));
+            this.SpeedXList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.SpeedYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.SpeedZList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
             this.TimeList.Add(int.Parse(temp[cloumIndex_++]));
-            this.SpeedXList.Add(float.Parse(temp[cloumIndex_++]));
-            this.SpeedYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.SpeedZList.Add(float.Parse(temp[cloumIndex_++]));
+            this.SpeedXList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.SpeedYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.SpeedZList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
             this.TimeList.Add(int.Parse(temp[cloumIndex_++]));
-            this.SpeedXList.Add(float.Parse(temp[cloumIndex_++]));
-            this.SpeedYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.SpeedZList.Add(float.Parse(temp[cloumIndex_++]));
+            this.SpeedXList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.SpeedYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.SpeedZList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
             this.mIsInit = true;
             }
 
@@ -77,25 +78,25 @@ namespace Shark
         	    string[] temp = dataRow.Split('\t');
         	    int cloumIndex_ = 1;
                 this.TimeList.Add(int.Parse(temp[cloumIndex_++]));
-                this.SpeedXList.Add(float.Parse(temp[cloumIndex_++]));
-                this.SpeedYList.Add(float.Parse(temp[cloumIndex_++]));
-                this.SpeedZList.Add(float.Parse(temp[cloumIndex_++]));
+                this.SpeedXList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+                this.SpeedYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+                this.SpeedZList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
                 this.TimeList.Add(int.Parse(temp[cloumIndex_++]));
-                this.SpeedXList.Add(float.Parse(temp[cloumIndex_++]));
-                this.SpeedYList.Add(float.Parse(temp[cloumIndex_++]));
-                this.SpeedZList.Add(float.Parse(temp[cloumIndex_++]));
+                this.SpeedXList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+                this.SpeedYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+                this.SpeedZList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
                 this.TimeList.Add(int.Parse(temp[cloumIndex_++]));
-                this.SpeedXList.Add(float.Parse(temp[cloumIndex_++]));
-                this.SpeedYList.Add(float.Parse(temp[cloumIndex_++]));
-                this.SpeedZList.Add(float.Parse(temp[cloumIndex_++]));
+                this.SpeedXList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+                this.SpeedYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+                this.SpeedZList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
                 this.TimeList.Add(int.Parse(temp[cloumIndex_++]));
-                this.SpeedXList.Add(float.Parse(temp[cloumIndex_++]));
-                this.SpeedYList.Add(float.Parse(temp[cloumIndex_++]));
-                this.SpeedZList.Add(float.Parse(temp[cloumIndex_++]));
+                this.SpeedXList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+                this.SpeedYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+                this.SpeedZList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
                 this.TimeList.Add(int.Parse(temp[cloumIndex_++]));
-                this.SpeedXList.Add(float.Parse(temp[cloumIndex_++]));
-                this.SpeedYList.Add(float.Parse(temp[cloumIndex_++]));
-                this.SpeedZList.Add(float.Parse(temp[cloumIndex_++]));
+                this.SpeedXList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+                this.SpeedYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+                this.SpeedZList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
                 this.mIsInit = true;
                 this.dataRow = string.Empty;
         }

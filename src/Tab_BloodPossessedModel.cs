@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Shark;
+using System.Globalization;
 
 namespace Shark
 {
@@ -50,16 +51,15 @@ namespace Shark
             SkillIDList.Add(int.Parse(newDes[8]));
             AnimID = int.Parse(newDes[9]);
             EndEffectID = int.Parse(newDes[10]);
-            // Camera values use float.Parse with the current culture, so a decimal separator in
-            // the sheet that differs from the culture's makes parsing fail or read the wrong
-            // value.
-            CameraOffsetX = float.Parse(newDes[11]);
-            CameraOffsetY = float.Parse(newDes[12]);
-            CameraOffsetZ = float.Parse(newDes[13]);
-            CameraRotateX = float.Parse(newDes[14]);
-            CameraRotateY = float.Parse(newDes[15]);
-            CameraRotateZ = float.Parse(newDes[16]);
-            CameraDistance = float.Parse(newDes[17]);
+            // Camera values use float.Parse with the invariant culture, so the sheet writes decimals
+            // with a point on any machine.
+            CameraOffsetX = float.Parse(newDes[11], CultureInfo.InvariantCulture);
+            CameraOffsetY = float.Parse(newDes[12], CultureInfo.InvariantCulture);
+            CameraOffsetZ = float.Parse(newDes[13], CultureInfo.InvariantCulture);
+            CameraRotateX = float.Parse(newDes[14], CultureInfo.InvariantCulture);
+            CameraRotateY = float.Parse(newDes[15], CultureInfo.InvariantCulture);
+            CameraRotateZ = float.Parse(newDes[16], CultureInfo.InvariantCulture);
+            CameraDistance = float.Parse(newDes[17], CultureInfo.InvariantCulture);
 
             mIsInit = true;
         }
@@ -87,13 +87,13 @@ namespace Shark
             SkillIDList.Add(int.Parse(newDes[8]));
             AnimID = int.Parse(newDes[9]);
             EndEffectID = int.Parse(newDes[10]);
-            CameraOffsetX = float.Parse(newDes[11]);
-            CameraOffsetY = float.Parse(newDes[12]);
-            CameraOffsetZ = float.Parse(newDes[13]);
-            CameraRotateX = float.Parse(newDes[14]);
-            CameraRotateY = float.Parse(newDes[15]);
-            CameraRotateZ = float.Parse(newDes[16]);
-            CameraDistance = float.Parse(newDes[17]);
+            CameraOffsetX = float.Parse(newDes[11], CultureInfo.InvariantCulture);
+            CameraOffsetY = float.Parse(newDes[12], CultureInfo.InvariantCulture);
+            CameraOffsetZ = float.Parse(newDes[13], CultureInfo.InvariantCulture);
+            CameraRotateX = float.Parse(newDes[14], CultureInfo.InvariantCulture);
+            CameraRotateY = float.Parse(newDes[15], CultureInfo.InvariantCulture);
+            CameraRotateZ = float.Parse(newDes[16], CultureInfo.InvariantCulture);
+            CameraDistance = float.Parse(newDes[17], CultureInfo.InvariantCulture);
 
             mIsInit = true;
             dataRow = string.Empty;

@@ -1,10 +1,11 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
     /// <summary>
-    /// One bullet row. Duration, Delay and HeightRefix use float.Parse, which depends on the
-    /// current culture, so a decimal comma or point in the data must match it.
+    /// One bullet row. Duration, Delay and HeightRefix use float.Parse with the invariant
+    /// culture, so decimals in the data are written with a point.
     /// </summary>
     public class Tab_Bullet : IDataUnit
     {
@@ -35,9 +36,9 @@ namespace Shark
             
             this.Id = int.Parse(temp[cloumIndex_++]);
             this.EffectId = int.Parse(temp[cloumIndex_++]);
-            this.Duration = float.Parse(temp[cloumIndex_++]);
-            this.Delay = float.Parse(temp[cloumIndex_++]);
-            this.HeightRefix = float.Parse(temp[cloumIndex_++]);
+            this.Duration = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.Delay = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.HeightRefix = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.mIsInit = true;
         }
     
@@ -54,9 +55,9 @@ namespace Shark
     	    string[] temp = dataRow.Split('\t');
     	    int cloumIndex_ = 1;
             this.EffectId = int.Parse(temp[cloumIndex_++]);
-            this.Duration = float.Parse(temp[cloumIndex_++]);
-            this.Delay = float.Parse(temp[cloumIndex_++]);
-            this.HeightRefix = float.Parse(temp[cloumIndex_++]);
+            this.Duration = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.Delay = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.HeightRefix = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.mIsInit = true;
             this.dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark 
 {
 	/// <summary>
@@ -32,11 +33,11 @@ namespace Shark
 			Name = dataArr[1];
 			SceneID = int.Parse(dataArr[2]);
 			DataID = int.Parse(dataArr[3]);
-			// float.Parse follows the current culture, so decimal cells depend on its separator.
-			PosX = float.Parse(dataArr[4]);
-			PosY = float.Parse(dataArr[5]);
-			PosZ = float.Parse(dataArr[6]);
-			FaceDirection = float.Parse(dataArr[7]);
+			// float.Parse uses the invariant culture, so decimal cells are written with a point.
+			PosX = float.Parse(dataArr[4], CultureInfo.InvariantCulture);
+			PosY = float.Parse(dataArr[5], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(dataArr[6], CultureInfo.InvariantCulture);
+			FaceDirection = float.Parse(dataArr[7], CultureInfo.InvariantCulture);
 			GroupID = int.Parse(dataArr[8]);
 			mIsInit = true;
 		}
@@ -54,10 +55,10 @@ namespace Shark
 			Name = dataArr[1];
 			SceneID = int.Parse(dataArr[2]);
 			DataID = int.Parse(dataArr[3]);
-			PosX = float.Parse(dataArr[4]);
-			PosY = float.Parse(dataArr[5]);
-			PosZ = float.Parse(dataArr[6]);
-			FaceDirection = float.Parse(dataArr[7]);
+			PosX = float.Parse(dataArr[4], CultureInfo.InvariantCulture);
+			PosY = float.Parse(dataArr[5], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(dataArr[6], CultureInfo.InvariantCulture);
+			FaceDirection = float.Parse(dataArr[7], CultureInfo.InvariantCulture);
 			GroupID = int.Parse(dataArr[8]);
 			mIsInit = true;
 			dataRow = string.Empty;

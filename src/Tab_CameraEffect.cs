@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -35,14 +36,14 @@ namespace Shark
             
             this.Id = int.Parse(temp[cloumIndex_++]);
             this.Type = int.Parse(temp[cloumIndex_++]);
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
             this.mIsInit = true;
         }
     
@@ -60,14 +61,14 @@ namespace Shark
     	    string[] temp = dataRow.Split('\t');
     	    int cloumIndex_ = 1;
             this.Type = int.Parse(temp[cloumIndex_++]);
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
-            this.ParamList.Add(float.Parse(temp[cloumIndex_++]));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.ParamList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
             this.mIsInit = true;
             this.dataRow = string.Empty;
         }

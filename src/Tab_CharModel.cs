@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -48,7 +49,7 @@ namespace Shark
             }
     	
             // DeyColorList takes columns 12 to 17 and CharAnimEffectIdList takes columns 24 to 26.
-            // Float columns are parsed with the current culture.
+            // Float columns are parsed with the invariant culture.
             string[] temp = dataRow.Split('\t');
         	int cloumIndex_ = 0;
             
@@ -58,11 +59,11 @@ namespace Shark
             this.ResPath = temp[cloumIndex_++];
             this.AnimPath = temp[cloumIndex_++];
             this.HeadPic = temp[cloumIndex_++];
-            this.ModelRadius = float.Parse(temp[cloumIndex_++]);
-            this.ModelHeight = float.Parse(temp[cloumIndex_++]);
-            this.HeadInfoHeight = float.Parse(temp[cloumIndex_++]);
-            this.DamageInfoHeight = float.Parse(temp[cloumIndex_++]);
-            this.Scale = float.Parse(temp[cloumIndex_++]);
+            this.ModelRadius = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.ModelHeight = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.HeadInfoHeight = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.DamageInfoHeight = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.Scale = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.ModelType = int.Parse(temp[cloumIndex_++]);
             this.DeyColorList.Add(int.Parse(temp[cloumIndex_++]));
             this.DeyColorList.Add(int.Parse(temp[cloumIndex_++]));
@@ -70,12 +71,12 @@ namespace Shark
             this.DeyColorList.Add(int.Parse(temp[cloumIndex_++]));
             this.DeyColorList.Add(int.Parse(temp[cloumIndex_++]));
             this.DeyColorList.Add(int.Parse(temp[cloumIndex_++]));
-            this.FresnelPower = float.Parse(temp[cloumIndex_++]);
-            this.FresnelSize = float.Parse(temp[cloumIndex_++]);
+            this.FresnelPower = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.FresnelSize = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.FakeObjId = int.Parse(temp[cloumIndex_++]);
-            this.CamZDis = float.Parse(temp[cloumIndex_++]);
-            this.CamYDis = float.Parse(temp[cloumIndex_++]);
-            this.CamYRota = float.Parse(temp[cloumIndex_++]);
+            this.CamZDis = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.CamYDis = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.CamYRota = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.CharAnimEffectIdList.Add(int.Parse(temp[cloumIndex_++]));
             this.CharAnimEffectIdList.Add(int.Parse(temp[cloumIndex_++]));
             this.CharAnimEffectIdList.Add(int.Parse(temp[cloumIndex_++]));
@@ -100,11 +101,11 @@ namespace Shark
             this.ResPath = temp[cloumIndex_++];
             this.AnimPath = temp[cloumIndex_++];
             this.HeadPic = temp[cloumIndex_++];
-            this.ModelRadius = float.Parse(temp[cloumIndex_++]);
-            this.ModelHeight = float.Parse(temp[cloumIndex_++]);
-            this.HeadInfoHeight = float.Parse(temp[cloumIndex_++]);
-            this.DamageInfoHeight = float.Parse(temp[cloumIndex_++]);
-            this.Scale = float.Parse(temp[cloumIndex_++]);
+            this.ModelRadius = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.ModelHeight = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.HeadInfoHeight = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.DamageInfoHeight = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.Scale = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.ModelType = int.Parse(temp[cloumIndex_++]);
             this.DeyColorList.Add(int.Parse(temp[cloumIndex_++]));
             this.DeyColorList.Add(int.Parse(temp[cloumIndex_++]));
@@ -112,12 +113,12 @@ namespace Shark
             this.DeyColorList.Add(int.Parse(temp[cloumIndex_++]));
             this.DeyColorList.Add(int.Parse(temp[cloumIndex_++]));
             this.DeyColorList.Add(int.Parse(temp[cloumIndex_++]));
-            this.FresnelPower = float.Parse(temp[cloumIndex_++]);
-            this.FresnelSize = float.Parse(temp[cloumIndex_++]);
+            this.FresnelPower = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.FresnelSize = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.FakeObjId = int.Parse(temp[cloumIndex_++]);
-            this.CamZDis = float.Parse(temp[cloumIndex_++]);
-            this.CamYDis = float.Parse(temp[cloumIndex_++]);
-            this.CamYRota = float.Parse(temp[cloumIndex_++]);
+            this.CamZDis = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.CamYDis = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.CamYRota = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.CharAnimEffectIdList.Add(int.Parse(temp[cloumIndex_++]));
             this.CharAnimEffectIdList.Add(int.Parse(temp[cloumIndex_++]));
             this.CharAnimEffectIdList.Add(int.Parse(temp[cloumIndex_++]));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -59,40 +60,40 @@ namespace Shark
             // Columns 5 to 12 interleave: even columns go to HeadInfoAddHeightList and odd columns
             // to FemaleHeadInfoAddHeightList. For example, column 5 goes to the male list at index
             // 0 and column 6 to the female list at index 0.
-            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.FlyAddHeight = float.Parse(temp[cloumIndex_++]);
-            this.Scale = float.Parse(temp[cloumIndex_++]);
+            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.FlyAddHeight = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.Scale = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.IdleAnimId = int.Parse(temp[cloumIndex_++]);
             this.RunAnimId = int.Parse(temp[cloumIndex_++]);
             this.XiuXianAnimId = int.Parse(temp[cloumIndex_++]);
-            this.SoulStarOffsetY = float.Parse(temp[cloumIndex_++]);
+            this.SoulStarOffsetY = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.BindID = int.Parse(temp[cloumIndex_++]);
             // Any casing of TRUE gives true, and every other value, including an empty one, gives
             // false without throwing. ToUpper uses the current culture.
             this.IsTeamShip = temp[cloumIndex_++].ToUpper().Equals("TRUE");
             this.UIModelId = int.Parse(temp[cloumIndex_++]);
-            this.EffectOffsetX = float.Parse(temp[cloumIndex_++]);
-            this.EffectOffsetY = float.Parse(temp[cloumIndex_++]);
-            this.EffectOffsetZ = float.Parse(temp[cloumIndex_++]);
-            this.CameraDis = float.Parse(temp[cloumIndex_++]);
-            this.PlayerScale = float.Parse(temp[cloumIndex_++]);
+            this.EffectOffsetX = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.EffectOffsetY = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.EffectOffsetZ = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.CameraDis = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.PlayerScale = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             // The last eight columns fill EffecOffsetYList, which is separate from the single
             // EffectOffsetY field above.
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
             this.mIsInit = true;
         }
     
@@ -113,36 +114,36 @@ namespace Shark
             this.SoundID = int.Parse(temp[cloumIndex_++]);
             this.BindPoint = temp[cloumIndex_++];
             this.FakeObjID = int.Parse(temp[cloumIndex_++]);
-            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++]));
-            this.FlyAddHeight = float.Parse(temp[cloumIndex_++]);
-            this.Scale = float.Parse(temp[cloumIndex_++]);
+            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.HeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.FemaleHeadInfoAddHeightList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.FlyAddHeight = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.Scale = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.IdleAnimId = int.Parse(temp[cloumIndex_++]);
             this.RunAnimId = int.Parse(temp[cloumIndex_++]);
             this.XiuXianAnimId = int.Parse(temp[cloumIndex_++]);
-            this.SoulStarOffsetY = float.Parse(temp[cloumIndex_++]);
+            this.SoulStarOffsetY = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.BindID = int.Parse(temp[cloumIndex_++]);
             this.IsTeamShip = temp[cloumIndex_++].ToUpper().Equals("TRUE");
             this.UIModelId = int.Parse(temp[cloumIndex_++]);
-            this.EffectOffsetX = float.Parse(temp[cloumIndex_++]);
-            this.EffectOffsetY = float.Parse(temp[cloumIndex_++]);
-            this.EffectOffsetZ = float.Parse(temp[cloumIndex_++]);
-            this.CameraDis = float.Parse(temp[cloumIndex_++]);
-            this.PlayerScale = float.Parse(temp[cloumIndex_++]);
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
-            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++]));
+            this.EffectOffsetX = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.EffectOffsetY = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.EffectOffsetZ = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.CameraDis = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.PlayerScale = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
+            this.EffecOffsetYList.Add(float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture));
             this.mIsInit = true;
             this.dataRow = string.Empty;
         }

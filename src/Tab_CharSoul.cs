@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -35,7 +36,7 @@ namespace Shark
                 return;
             }
     	
-            // Interval and PaoPaoHeight are parsed as floats with the current culture; the rest
+            // Interval and PaoPaoHeight are parsed as floats with the invariant culture; the rest
             // after Name are integers.
             string[] temp = dataRow.Split('\t');
         	int cloumIndex_ = 0;
@@ -44,11 +45,11 @@ namespace Shark
             this.Name = temp[cloumIndex_++];
             this.CharModelId = int.Parse(temp[cloumIndex_++]);
             this.AttackAnimaId = int.Parse(temp[cloumIndex_++]);
-            this.Interval = float.Parse(temp[cloumIndex_++]);
+            this.Interval = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.AppearEffectId = int.Parse(temp[cloumIndex_++]);
             this.DisappearEffectId = int.Parse(temp[cloumIndex_++]);
             this.UIModel = int.Parse(temp[cloumIndex_++]);
-            this.PaoPaoHeight = float.Parse(temp[cloumIndex_++]);
+            this.PaoPaoHeight = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.mIsInit = true;
         }
     
@@ -68,11 +69,11 @@ namespace Shark
             this.Name = temp[cloumIndex_++];
             this.CharModelId = int.Parse(temp[cloumIndex_++]);
             this.AttackAnimaId = int.Parse(temp[cloumIndex_++]);
-            this.Interval = float.Parse(temp[cloumIndex_++]);
+            this.Interval = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.AppearEffectId = int.Parse(temp[cloumIndex_++]);
             this.DisappearEffectId = int.Parse(temp[cloumIndex_++]);
             this.UIModel = int.Parse(temp[cloumIndex_++]);
-            this.PaoPaoHeight = float.Parse(temp[cloumIndex_++]);
+            this.PaoPaoHeight = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.mIsInit = true;
             this.dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -46,11 +47,11 @@ namespace Shark
             this.AnimPath = temp[cloumIndex_++];
             this.FakeObjID = int.Parse(temp[cloumIndex_++]);
             this.Dummy = temp[cloumIndex_++];
-            this.ScaleX = float.Parse(temp[cloumIndex_++]);
-            this.ScaleY = float.Parse(temp[cloumIndex_++]);
-            this.ScaleZ = float.Parse(temp[cloumIndex_++]);
+            this.ScaleX = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.ScaleY = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.ScaleZ = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.UIModel = int.Parse(temp[cloumIndex_++]);
-            this.EffectWingScale = float.Parse(temp[cloumIndex_++]);
+            this.EffectWingScale = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.mIsInit = true;
         }
     
@@ -71,11 +72,11 @@ namespace Shark
             this.AnimPath = temp[cloumIndex_++];
             this.FakeObjID = int.Parse(temp[cloumIndex_++]);
             this.Dummy = temp[cloumIndex_++];
-            this.ScaleX = float.Parse(temp[cloumIndex_++]);
-            this.ScaleY = float.Parse(temp[cloumIndex_++]);
-            this.ScaleZ = float.Parse(temp[cloumIndex_++]);
+            this.ScaleX = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.ScaleY = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
+            this.ScaleZ = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.UIModel = int.Parse(temp[cloumIndex_++]);
-            this.EffectWingScale = float.Parse(temp[cloumIndex_++]);
+            this.EffectWingScale = float.Parse(temp[cloumIndex_++], CultureInfo.InvariantCulture);
             this.mIsInit = true;
             this.dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark 
 {
 	/// <summary>
@@ -39,13 +40,13 @@ namespace Shark
 			CharModelId = int.Parse(dataArr[2]);
 			UIModel = int.Parse(dataArr[3]);
 			AttackAnimaId = int.Parse(dataArr[4]);
-			Interval = float.Parse(dataArr[5]);
+			Interval = float.Parse(dataArr[5], CultureInfo.InvariantCulture);
 			AppearEffectId = int.Parse(dataArr[6]);
 			DisappearEffectId = int.Parse(dataArr[7]);
-			ModelOffsetY = float.Parse(dataArr[8]);
-			FlyOffsetY = float.Parse(dataArr[9]);
-			EffectOffsetY = float.Parse(dataArr[10]);
-			Scale = float.Parse(dataArr[11]);
+			ModelOffsetY = float.Parse(dataArr[8], CultureInfo.InvariantCulture);
+			FlyOffsetY = float.Parse(dataArr[9], CultureInfo.InvariantCulture);
+			EffectOffsetY = float.Parse(dataArr[10], CultureInfo.InvariantCulture);
+			Scale = float.Parse(dataArr[11], CultureInfo.InvariantCulture);
 			mIsInit = true;
 		}
 
@@ -61,13 +62,13 @@ namespace Shark
 			CharModelId = int.Parse(dataArr[2]);
 			UIModel = int.Parse(dataArr[3]);
 			AttackAnimaId = int.Parse(dataArr[4]);
-			Interval = float.Parse(dataArr[5]);
+			Interval = float.Parse(dataArr[5], CultureInfo.InvariantCulture);
 			AppearEffectId = int.Parse(dataArr[6]);
 			DisappearEffectId = int.Parse(dataArr[7]);
-			ModelOffsetY = float.Parse(dataArr[8]);
-			FlyOffsetY = float.Parse(dataArr[9]);
-			EffectOffsetY = float.Parse(dataArr[10]);
-			Scale = float.Parse(dataArr[11]);
+			ModelOffsetY = float.Parse(dataArr[8], CultureInfo.InvariantCulture);
+			FlyOffsetY = float.Parse(dataArr[9], CultureInfo.InvariantCulture);
+			EffectOffsetY = float.Parse(dataArr[10], CultureInfo.InvariantCulture);
+			Scale = float.Parse(dataArr[11], CultureInfo.InvariantCulture);
 			mIsInit = true;
 			// Clearing the row frees the string once its fields are parsed.
 			dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark 
 {
 	/// <summary>
@@ -33,17 +34,17 @@ namespace Shark
 		    }
 			string[] dataArr = dataRow.Split('\t');
 			Id = int.Parse(dataArr[0]);
-			TargetPosX = float.Parse(dataArr[1]);
-			TargetPosY = float.Parse(dataArr[2]);
-			TargetPosZ = float.Parse(dataArr[3]);
-			TargetPosRadius = float.Parse(dataArr[4]);
+			TargetPosX = float.Parse(dataArr[1], CultureInfo.InvariantCulture);
+			TargetPosY = float.Parse(dataArr[2], CultureInfo.InvariantCulture);
+			TargetPosZ = float.Parse(dataArr[3], CultureInfo.InvariantCulture);
+			TargetPosRadius = float.Parse(dataArr[4], CultureInfo.InvariantCulture);
 			SpeakerID = int.Parse(dataArr[5]);
 			AnimationID = int.Parse(dataArr[6]);
 			SpriteName = dataArr[7];
 			Story = dataArr[8];
-			// float.Parse follows the current culture, so a culture that uses a comma as the
-			// decimal separator reads "1.5" differently.
-			NextPageTime = float.Parse(dataArr[9]);
+			// float.Parse uses the invariant culture, so "1.5" reads the same under a culture that
+			// uses a comma as the decimal separator.
+			NextPageTime = float.Parse(dataArr[9], CultureInfo.InvariantCulture);
 			SoundID = int.Parse(dataArr[10]);
 			NextId = int.Parse(dataArr[11]);
 			RoleName = dataArr[12];
@@ -62,15 +63,15 @@ namespace Shark
 		private void Init()
 		{
 			string[] dataArr = dataRow.Split('\t');
-			TargetPosX = float.Parse(dataArr[1]);
-			TargetPosY = float.Parse(dataArr[2]);
-			TargetPosZ = float.Parse(dataArr[3]);
-			TargetPosRadius = float.Parse(dataArr[4]);
+			TargetPosX = float.Parse(dataArr[1], CultureInfo.InvariantCulture);
+			TargetPosY = float.Parse(dataArr[2], CultureInfo.InvariantCulture);
+			TargetPosZ = float.Parse(dataArr[3], CultureInfo.InvariantCulture);
+			TargetPosRadius = float.Parse(dataArr[4], CultureInfo.InvariantCulture);
 			SpeakerID = int.Parse(dataArr[5]);
 			AnimationID = int.Parse(dataArr[6]);
 			SpriteName = dataArr[7];
 			Story = dataArr[8];
-			NextPageTime = float.Parse(dataArr[9]);
+			NextPageTime = float.Parse(dataArr[9], CultureInfo.InvariantCulture);
 			SoundID = int.Parse(dataArr[10]);
 			NextId = int.Parse(dataArr[11]);
 			RoleName = dataArr[12];

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark 
 {
 	/// <summary>
@@ -33,15 +34,15 @@ namespace Shark
 			Id = int.Parse(dataArr[0]);
 			AnimationID = int.Parse(dataArr[1]);
 			Time = int.Parse(dataArr[2]);
-			PosX = float.Parse(dataArr[3]);
-			PosY = float.Parse(dataArr[4]);
-			PosZ = float.Parse(dataArr[5]);
-			RotX = float.Parse(dataArr[6]);
-			RotY = float.Parse(dataArr[7]);
-			RotZ = float.Parse(dataArr[8]);
-			Distance = float.Parse(dataArr[9]);
-			// float.Parse follows the current culture, so decimal cells depend on its separator.
-			FOV = float.Parse(dataArr[10]);
+			PosX = float.Parse(dataArr[3], CultureInfo.InvariantCulture);
+			PosY = float.Parse(dataArr[4], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(dataArr[5], CultureInfo.InvariantCulture);
+			RotX = float.Parse(dataArr[6], CultureInfo.InvariantCulture);
+			RotY = float.Parse(dataArr[7], CultureInfo.InvariantCulture);
+			RotZ = float.Parse(dataArr[8], CultureInfo.InvariantCulture);
+			Distance = float.Parse(dataArr[9], CultureInfo.InvariantCulture);
+			// float.Parse uses the invariant culture, so decimal cells are written with a point.
+			FOV = float.Parse(dataArr[10], CultureInfo.InvariantCulture);
 			mIsInit = true;
 		}
 
@@ -57,14 +58,14 @@ namespace Shark
 			string[] dataArr = dataRow.Split('\t');
 			AnimationID = int.Parse(dataArr[1]);
 			Time = int.Parse(dataArr[2]);
-			PosX = float.Parse(dataArr[3]);
-			PosY = float.Parse(dataArr[4]);
-			PosZ = float.Parse(dataArr[5]);
-			RotX = float.Parse(dataArr[6]);
-			RotY = float.Parse(dataArr[7]);
-			RotZ = float.Parse(dataArr[8]);
-			Distance = float.Parse(dataArr[9]);
-			FOV = float.Parse(dataArr[10]);
+			PosX = float.Parse(dataArr[3], CultureInfo.InvariantCulture);
+			PosY = float.Parse(dataArr[4], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(dataArr[5], CultureInfo.InvariantCulture);
+			RotX = float.Parse(dataArr[6], CultureInfo.InvariantCulture);
+			RotY = float.Parse(dataArr[7], CultureInfo.InvariantCulture);
+			RotZ = float.Parse(dataArr[8], CultureInfo.InvariantCulture);
+			Distance = float.Parse(dataArr[9], CultureInfo.InvariantCulture);
+			FOV = float.Parse(dataArr[10], CultureInfo.InvariantCulture);
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark 
 {
 	/// <summary>
@@ -32,14 +33,14 @@ namespace Shark
 		    }
 			string[] dataArr = dataRow.Split('\t');
 			DamageBoardTypeID = int.Parse(dataArr[0]);
-			OriginX = float.Parse(dataArr[1]);
-			OriginY = float.Parse(dataArr[2]);
-			FadeStartTime = float.Parse(dataArr[3]);
-			FadeDurationTime = float.Parse(dataArr[4]);
+			OriginX = float.Parse(dataArr[1], CultureInfo.InvariantCulture);
+			OriginY = float.Parse(dataArr[2], CultureInfo.InvariantCulture);
+			FadeStartTime = float.Parse(dataArr[3], CultureInfo.InvariantCulture);
+			FadeDurationTime = float.Parse(dataArr[4], CultureInfo.InvariantCulture);
 			// The colour and gradient cells are kept as raw text; they are not parsed here.
 			TextColor = dataArr[5];
 			OutlineColor = dataArr[6];
-			TextSize = float.Parse(dataArr[7]);
+			TextSize = float.Parse(dataArr[7], CultureInfo.InvariantCulture);
 			MaxNum = int.Parse(dataArr[8]);
 			AnimaName = dataArr[9];
 			GradientTop = dataArr[10];
@@ -60,13 +61,13 @@ namespace Shark
 		private void Init()
 		{
 			string[] dataArr = dataRow.Split('\t');
-			OriginX = float.Parse(dataArr[1]);
-			OriginY = float.Parse(dataArr[2]);
-			FadeStartTime = float.Parse(dataArr[3]);
-			FadeDurationTime = float.Parse(dataArr[4]);
+			OriginX = float.Parse(dataArr[1], CultureInfo.InvariantCulture);
+			OriginY = float.Parse(dataArr[2], CultureInfo.InvariantCulture);
+			FadeStartTime = float.Parse(dataArr[3], CultureInfo.InvariantCulture);
+			FadeDurationTime = float.Parse(dataArr[4], CultureInfo.InvariantCulture);
 			TextColor = dataArr[5];
 			OutlineColor = dataArr[6];
-			TextSize = float.Parse(dataArr[7]);
+			TextSize = float.Parse(dataArr[7], CultureInfo.InvariantCulture);
 			MaxNum = int.Parse(dataArr[8]);
 			AnimaName = dataArr[9];
 			GradientTop = dataArr[10];

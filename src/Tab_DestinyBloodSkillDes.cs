@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 namespace Shark 
 {
 	/// <summary>
@@ -35,14 +36,14 @@ namespace Shark
 			StrDicID = int.Parse(dataArr[4]);
 			// Pairs follow the index: columns 5 and 6 become entry 0 of each list, and columns 11
 			// and 12 become entry 3.
-			BasicValueList.Add(float.Parse(dataArr[5]));
-			DescParamList.Add(float.Parse(dataArr[6]));
-			BasicValueList.Add(float.Parse(dataArr[7]));
-			DescParamList.Add(float.Parse(dataArr[8]));
-			BasicValueList.Add(float.Parse(dataArr[9]));
-			DescParamList.Add(float.Parse(dataArr[10]));
-			BasicValueList.Add(float.Parse(dataArr[11]));
-			DescParamList.Add(float.Parse(dataArr[12]));
+			BasicValueList.Add(float.Parse(dataArr[5], CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(dataArr[6], CultureInfo.InvariantCulture));
+			BasicValueList.Add(float.Parse(dataArr[7], CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(dataArr[8], CultureInfo.InvariantCulture));
+			BasicValueList.Add(float.Parse(dataArr[9], CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(dataArr[10], CultureInfo.InvariantCulture));
+			BasicValueList.Add(float.Parse(dataArr[11], CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(dataArr[12], CultureInfo.InvariantCulture));
 			mIsInit = true;
 		}
 
@@ -60,14 +61,14 @@ namespace Shark
 			Icon = dataArr[2];
 			MaxLevel = int.Parse(dataArr[3]);
 			StrDicID = int.Parse(dataArr[4]);
-			BasicValueList.Add(float.Parse(dataArr[5]));
-			DescParamList.Add(float.Parse(dataArr[6]));
-			BasicValueList.Add(float.Parse(dataArr[7]));
-			DescParamList.Add(float.Parse(dataArr[8]));
-			BasicValueList.Add(float.Parse(dataArr[9]));
-			DescParamList.Add(float.Parse(dataArr[10]));
-			BasicValueList.Add(float.Parse(dataArr[11]));
-			DescParamList.Add(float.Parse(dataArr[12]));
+			BasicValueList.Add(float.Parse(dataArr[5], CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(dataArr[6], CultureInfo.InvariantCulture));
+			BasicValueList.Add(float.Parse(dataArr[7], CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(dataArr[8], CultureInfo.InvariantCulture));
+			BasicValueList.Add(float.Parse(dataArr[9], CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(dataArr[10], CultureInfo.InvariantCulture));
+			BasicValueList.Add(float.Parse(dataArr[11], CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(dataArr[12], CultureInfo.InvariantCulture));
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

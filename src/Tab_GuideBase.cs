@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -69,9 +70,9 @@ namespace Shark
                 Id = int.Parse(arr[0]);
                 NextID = int.Parse(arr[1]);
                 UIName = arr[2];
-                // float.Parse uses the current culture, so a value like "0.5" depends on the
-                // decimal separator of the running machine.
-                BgAlpha = float.Parse(arr[3]);
+                // float.Parse uses the invariant culture, so a value like "0.5" reads the same on any
+                // machine.
+                BgAlpha = float.Parse(arr[3], CultureInfo.InvariantCulture);
                 IsShowArrow = int.Parse(arr[4]);
                 ArrowPosX = int.Parse(arr[5]);
                 ArrowPosY = int.Parse(arr[6]);
@@ -109,7 +110,7 @@ namespace Shark
                 ShowMask = (arr[34].ToUpper().Equals("TRUE") ? 1 : 0) == 1;
                 MaskPlayTween = (arr[35].ToUpper().Equals("TRUE") ? 1 : 0) == 1;
                 MaskMaxScale = int.Parse(arr[36]);
-                MaskChangeTime = float.Parse(arr[37]);
+                MaskChangeTime = float.Parse(arr[37], CultureInfo.InvariantCulture);
                 ShowClickMask = (arr[38].ToUpper().Equals("TRUE") ? 1 : 0) == 1;
                 // Marks the row fully parsed so deferred parsing is not needed.
                 mIsInit = true;
@@ -129,7 +130,7 @@ namespace Shark
             string[] arr = dataRow.Split('\t');
             NextID = int.Parse(arr[1]);
             UIName = arr[2];
-            BgAlpha = float.Parse(arr[3]);
+            BgAlpha = float.Parse(arr[3], CultureInfo.InvariantCulture);
             IsShowArrow = int.Parse(arr[4]);
             ArrowPosX = int.Parse(arr[5]);
             ArrowPosY = int.Parse(arr[6]);
@@ -165,7 +166,7 @@ namespace Shark
             ShowMask = (arr[34].ToUpper().Equals("TRUE") ? 1 : 0) == 1;
             MaskPlayTween = (arr[35].ToUpper().Equals("TRUE") ? 1 : 0) == 1;
             MaskMaxScale = int.Parse(arr[36]);
-            MaskChangeTime = float.Parse(arr[37]);
+            MaskChangeTime = float.Parse(arr[37], CultureInfo.InvariantCulture);
             ShowClickMask = (arr[38].ToUpper().Equals("TRUE") ? 1 : 0) == 1;
             mIsInit = true;
             // Drops the kept line once parsed; a second Init would then split an empty string and

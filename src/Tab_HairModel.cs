@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -30,9 +31,9 @@ namespace Shark
                 Id = int.Parse(arr[0]);
                 Name = arr[1];
                 ResPath = arr[2];
-                // Scale goes through the culture-dependent float.Parse, as every float column in
+                // Scale goes through float.Parse with the invariant culture, as every float column in
                 // these tables does.
-                Scale = float.Parse(arr[3]);
+                Scale = float.Parse(arr[3], CultureInfo.InvariantCulture);
                 ModelType = int.Parse(arr[4]);
                 // Always six entries in column order, so list index 0 is column 5 and index 5 is
                 // column 10.
@@ -60,7 +61,7 @@ namespace Shark
             string[] arr = dataRow.Split('\t');
             Name = arr[1];
             ResPath = arr[2];
-            Scale = float.Parse(arr[3]);
+            Scale = float.Parse(arr[3], CultureInfo.InvariantCulture);
             ModelType = int.Parse(arr[4]);
             DeyColorList.Add(int.Parse(arr[5]));
             DeyColorList.Add(int.Parse(arr[6]));

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -36,13 +37,13 @@ namespace Shark
                 HunJIangID = int.Parse(arr[2]);
                 // Columns 3 to 5 are position X, Y, Z and columns 6 to 8 are scale X, Y, Z, in
                 // that order.
-                PosX = float.Parse(arr[3]);
-                PosY = float.Parse(arr[4]);
-                PosZ = float.Parse(arr[5]);
+                PosX = float.Parse(arr[3], CultureInfo.InvariantCulture);
+                PosY = float.Parse(arr[4], CultureInfo.InvariantCulture);
+                PosZ = float.Parse(arr[5], CultureInfo.InvariantCulture);
                 // A zero scale column is parsed as given; nothing here substitutes a default.
-                ScaleX = float.Parse(arr[6]);
-                ScaleY = float.Parse(arr[7]);
-                ScaleZ = float.Parse(arr[8]);
+                ScaleX = float.Parse(arr[6], CultureInfo.InvariantCulture);
+                ScaleY = float.Parse(arr[7], CultureInfo.InvariantCulture);
+                ScaleZ = float.Parse(arr[8], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -60,12 +61,12 @@ namespace Shark
             string[] arr = dataRow.Split('\t');
             ShangZhenID = int.Parse(arr[1]);
             HunJIangID = int.Parse(arr[2]);
-            PosX = float.Parse(arr[3]);
-            PosY = float.Parse(arr[4]);
-            PosZ = float.Parse(arr[5]);
-            ScaleX = float.Parse(arr[6]);
-            ScaleY = float.Parse(arr[7]);
-            ScaleZ = float.Parse(arr[8]);
+            PosX = float.Parse(arr[3], CultureInfo.InvariantCulture);
+            PosY = float.Parse(arr[4], CultureInfo.InvariantCulture);
+            PosZ = float.Parse(arr[5], CultureInfo.InvariantCulture);
+            ScaleX = float.Parse(arr[6], CultureInfo.InvariantCulture);
+            ScaleY = float.Parse(arr[7], CultureInfo.InvariantCulture);
+            ScaleZ = float.Parse(arr[8], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -34,25 +35,25 @@ namespace Shark
             }
             else
             {
-                // The line needs 13 columns; every float goes through culture-dependent
-                // float.Parse.
+                // The line needs 13 columns; every float goes through float.Parse with the
+                // invariant culture.
                 String[] arr = dataRow.Split('\t');
                 Id = int.Parse(arr[0]);
                 // Columns 1 to 3 are near position and 4 to 6 near rotation X, Y, Z.
-                NearPosX = float.Parse(arr[1]);
-                NearPosY = float.Parse(arr[2]);
-                NearPosZ = float.Parse(arr[3]);
-                NearRotateX = float.Parse(arr[4]);
-                NearRotateY = float.Parse(arr[5]);
-                NearRotateZ = float.Parse(arr[6]);
+                NearPosX = float.Parse(arr[1], CultureInfo.InvariantCulture);
+                NearPosY = float.Parse(arr[2], CultureInfo.InvariantCulture);
+                NearPosZ = float.Parse(arr[3], CultureInfo.InvariantCulture);
+                NearRotateX = float.Parse(arr[4], CultureInfo.InvariantCulture);
+                NearRotateY = float.Parse(arr[5], CultureInfo.InvariantCulture);
+                NearRotateZ = float.Parse(arr[6], CultureInfo.InvariantCulture);
                 // Columns 7 to 9 are far position and 10 to 12 far rotation, in the same order as
                 // the near set.
-                FarPosX = float.Parse(arr[7]);
-                FarPosY = float.Parse(arr[8]);
-                FarPosZ = float.Parse(arr[9]);
-                FarRotateX = float.Parse(arr[10]);
-                FarRotateY = float.Parse(arr[11]);
-                FarRotateZ = float.Parse(arr[12]);
+                FarPosX = float.Parse(arr[7], CultureInfo.InvariantCulture);
+                FarPosY = float.Parse(arr[8], CultureInfo.InvariantCulture);
+                FarPosZ = float.Parse(arr[9], CultureInfo.InvariantCulture);
+                FarRotateX = float.Parse(arr[10], CultureInfo.InvariantCulture);
+                FarRotateY = float.Parse(arr[11], CultureInfo.InvariantCulture);
+                FarRotateZ = float.Parse(arr[12], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -68,18 +69,18 @@ namespace Shark
         void Init()
         {
             string[] arr = dataRow.Split('\t');
-            NearPosX = float.Parse(arr[1]);
-            NearPosY = float.Parse(arr[2]);
-            NearPosZ = float.Parse(arr[3]);
-            NearRotateX = float.Parse(arr[4]);
-            NearRotateY = float.Parse(arr[5]);
-            NearRotateZ = float.Parse(arr[6]);
-            FarPosX = float.Parse(arr[7]);
-            FarPosY = float.Parse(arr[8]);
-            FarPosZ = float.Parse(arr[9]);
-            FarRotateX = float.Parse(arr[10]);
-            FarRotateY = float.Parse(arr[11]);
-            FarRotateZ = float.Parse(arr[12]);
+            NearPosX = float.Parse(arr[1], CultureInfo.InvariantCulture);
+            NearPosY = float.Parse(arr[2], CultureInfo.InvariantCulture);
+            NearPosZ = float.Parse(arr[3], CultureInfo.InvariantCulture);
+            NearRotateX = float.Parse(arr[4], CultureInfo.InvariantCulture);
+            NearRotateY = float.Parse(arr[5], CultureInfo.InvariantCulture);
+            NearRotateZ = float.Parse(arr[6], CultureInfo.InvariantCulture);
+            FarPosX = float.Parse(arr[7], CultureInfo.InvariantCulture);
+            FarPosY = float.Parse(arr[8], CultureInfo.InvariantCulture);
+            FarPosZ = float.Parse(arr[9], CultureInfo.InvariantCulture);
+            FarRotateX = float.Parse(arr[10], CultureInfo.InvariantCulture);
+            FarRotateY = float.Parse(arr[11], CultureInfo.InvariantCulture);
+            FarRotateZ = float.Parse(arr[12], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

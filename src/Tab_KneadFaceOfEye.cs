@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -38,15 +39,15 @@ namespace Shark
                 Id = int.Parse(arr[0]);
                 MenPai = int.Parse(arr[1]);
                 Sex = int.Parse(arr[2]);
-                EyeOffX = float.Parse(arr[3]);
-                EyeOffY = float.Parse(arr[4]);
-                EyeScaleX = float.Parse(arr[5]);
-                EyeScaleY = float.Parse(arr[6]);
+                EyeOffX = float.Parse(arr[3], CultureInfo.InvariantCulture);
+                EyeOffY = float.Parse(arr[4], CultureInfo.InvariantCulture);
+                EyeScaleX = float.Parse(arr[5], CultureInfo.InvariantCulture);
+                EyeScaleY = float.Parse(arr[6], CultureInfo.InvariantCulture);
                 // Limits are read as given; nothing here checks that a Min is not above its Max.
-                EyeXLimitMin = float.Parse(arr[7]);
-                EyeXLimitMax = float.Parse(arr[8]);
-                EyeYLimitMin = float.Parse(arr[9]);
-                EyeYLimitMax = float.Parse(arr[10]);
+                EyeXLimitMin = float.Parse(arr[7], CultureInfo.InvariantCulture);
+                EyeXLimitMax = float.Parse(arr[8], CultureInfo.InvariantCulture);
+                EyeYLimitMin = float.Parse(arr[9], CultureInfo.InvariantCulture);
+                EyeYLimitMax = float.Parse(arr[10], CultureInfo.InvariantCulture);
                 // Resource path and icon are the last two columns, 11 and 12, after the ten
                 // numeric ones.
                 EyeResPath = arr[11];
@@ -68,14 +69,14 @@ namespace Shark
             string[] arr = dataRow.Split('\t');
             MenPai = int.Parse(arr[1]);
             Sex = int.Parse(arr[2]);
-            EyeOffX = float.Parse(arr[3]);
-            EyeOffY = float.Parse(arr[4]);
-            EyeScaleX = float.Parse(arr[5]);
-            EyeScaleY = float.Parse(arr[6]);
-            EyeXLimitMin = float.Parse(arr[7]);
-            EyeXLimitMax = float.Parse(arr[8]);
-            EyeYLimitMin = float.Parse(arr[9]);
-            EyeYLimitMax = float.Parse(arr[10]);
+            EyeOffX = float.Parse(arr[3], CultureInfo.InvariantCulture);
+            EyeOffY = float.Parse(arr[4], CultureInfo.InvariantCulture);
+            EyeScaleX = float.Parse(arr[5], CultureInfo.InvariantCulture);
+            EyeScaleY = float.Parse(arr[6], CultureInfo.InvariantCulture);
+            EyeXLimitMin = float.Parse(arr[7], CultureInfo.InvariantCulture);
+            EyeXLimitMax = float.Parse(arr[8], CultureInfo.InvariantCulture);
+            EyeYLimitMin = float.Parse(arr[9], CultureInfo.InvariantCulture);
+            EyeYLimitMax = float.Parse(arr[10], CultureInfo.InvariantCulture);
             EyeResPath = arr[11];
             EyeIcon = arr[12];
             mIsInit = true;

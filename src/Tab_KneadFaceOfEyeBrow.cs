@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
     /// <summary>
@@ -41,16 +42,16 @@ namespace Shark
                 Id = int.Parse(strs[0]);
                 MenPai = int.Parse(strs[1]);
                 Sex = int.Parse(strs[2]);
-                // float.Parse uses the current culture, so the decimal separator in the file must
-                // match it.
-                EyeBrowOffX = float.Parse(strs[3]);
-                EyeBrowOffY = float.Parse(strs[4]);
-                EyeBrowScaleX = float.Parse(strs[5]);
-                EyeBrowScaleY = float.Parse(strs[6]);
-                EyeBrowXLimitMin = float.Parse(strs[7]);
-                EyeBrowXLimitMax = float.Parse(strs[8]);
-                EyeBrowYLimitMin = float.Parse(strs[9]);
-                EyeBrowYLimitMax = float.Parse(strs[10]);
+                // float.Parse uses the invariant culture, so the decimal separator in the file is a
+                // point.
+                EyeBrowOffX = float.Parse(strs[3], CultureInfo.InvariantCulture);
+                EyeBrowOffY = float.Parse(strs[4], CultureInfo.InvariantCulture);
+                EyeBrowScaleX = float.Parse(strs[5], CultureInfo.InvariantCulture);
+                EyeBrowScaleY = float.Parse(strs[6], CultureInfo.InvariantCulture);
+                EyeBrowXLimitMin = float.Parse(strs[7], CultureInfo.InvariantCulture);
+                EyeBrowXLimitMax = float.Parse(strs[8], CultureInfo.InvariantCulture);
+                EyeBrowYLimitMin = float.Parse(strs[9], CultureInfo.InvariantCulture);
+                EyeBrowYLimitMax = float.Parse(strs[10], CultureInfo.InvariantCulture);
                 EyeBrowResPath = strs[11];
                 EyeBrowIcon = strs[12];
                 mIsInit = true;
@@ -68,14 +69,14 @@ namespace Shark
             string[] strs = dataRow.Split('\t'); 
             MenPai = int.Parse(strs[1]);
             Sex = int.Parse(strs[2]); 
-            EyeBrowOffX = float.Parse(strs[3]); 
-            EyeBrowOffY = float.Parse(strs[4]); 
-            EyeBrowScaleX = float.Parse(strs[5]); 
-            EyeBrowScaleY = float.Parse(strs[6]); 
-            EyeBrowXLimitMin = float.Parse(strs[7]); 
-            EyeBrowXLimitMax = float.Parse(strs[8]); 
-            EyeBrowYLimitMin = float.Parse(strs[9]); 
-            EyeBrowYLimitMax = float.Parse(strs[10]); 
+            EyeBrowOffX = float.Parse(strs[3], CultureInfo.InvariantCulture); 
+            EyeBrowOffY = float.Parse(strs[4], CultureInfo.InvariantCulture); 
+            EyeBrowScaleX = float.Parse(strs[5], CultureInfo.InvariantCulture); 
+            EyeBrowScaleY = float.Parse(strs[6], CultureInfo.InvariantCulture); 
+            EyeBrowXLimitMin = float.Parse(strs[7], CultureInfo.InvariantCulture); 
+            EyeBrowXLimitMax = float.Parse(strs[8], CultureInfo.InvariantCulture); 
+            EyeBrowYLimitMin = float.Parse(strs[9], CultureInfo.InvariantCulture); 
+            EyeBrowYLimitMax = float.Parse(strs[10], CultureInfo.InvariantCulture); 
             EyeBrowResPath = strs[11]; 
             EyeBrowIcon = strs[12]; 
             mIsInit = true;

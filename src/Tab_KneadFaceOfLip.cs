@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
     /// <summary>
@@ -36,12 +37,12 @@ namespace Shark
                 Id = int.Parse(strs[0]);
                 MenPai = int.Parse(strs[1]);
                 Sex = int.Parse(strs[2]);
-                LipOffX = float.Parse(strs[3]);
-                LipOffY = float.Parse(strs[4]);
-                LipXLimitMin = float.Parse(strs[5]);
-                LipXLimitMax = float.Parse(strs[6]);
-                LipYLimitMin = float.Parse(strs[7]);
-                LipYLimitMax = float.Parse(strs[8]);
+                LipOffX = float.Parse(strs[3], CultureInfo.InvariantCulture);
+                LipOffY = float.Parse(strs[4], CultureInfo.InvariantCulture);
+                LipXLimitMin = float.Parse(strs[5], CultureInfo.InvariantCulture);
+                LipXLimitMax = float.Parse(strs[6], CultureInfo.InvariantCulture);
+                LipYLimitMin = float.Parse(strs[7], CultureInfo.InvariantCulture);
+                LipYLimitMax = float.Parse(strs[8], CultureInfo.InvariantCulture);
                 LipResPath = strs[9];
                 LipIcon = strs[10];
                 mIsInit = true;
@@ -59,12 +60,12 @@ namespace Shark
             string[] strs = dataRow.Split('\t'); 
             MenPai = int.Parse(strs[1]);
             Sex = int.Parse(strs[2]); 
-            LipOffX = float.Parse(strs[3]); 
-            LipOffY = float.Parse(strs[4]); 
-            LipXLimitMin = float.Parse(strs[5]); 
-            LipXLimitMax = float.Parse(strs[6]); 
-            LipYLimitMin = float.Parse(strs[7]); 
-            LipYLimitMax = float.Parse(strs[8]); 
+            LipOffX = float.Parse(strs[3], CultureInfo.InvariantCulture); 
+            LipOffY = float.Parse(strs[4], CultureInfo.InvariantCulture); 
+            LipXLimitMin = float.Parse(strs[5], CultureInfo.InvariantCulture); 
+            LipXLimitMax = float.Parse(strs[6], CultureInfo.InvariantCulture); 
+            LipYLimitMin = float.Parse(strs[7], CultureInfo.InvariantCulture); 
+            LipYLimitMax = float.Parse(strs[8], CultureInfo.InvariantCulture); 
             LipResPath = strs[9]; 
             LipIcon = strs[10]; 
             mIsInit = true;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
     /// <summary>
@@ -39,14 +40,14 @@ namespace Shark
                 MenPai = int.Parse(strs[1]);
                 Sex = int.Parse(strs[2]);
                 TattoResPath = strs[3];
-                TattoOffX = float.Parse(strs[4]);
-                TattoOffY = float.Parse(strs[5]);
-                TattoXLimitMin = float.Parse(strs[6]);
-                TattoXLimitMax = float.Parse(strs[7]);
-                TattoYLimitMin = float.Parse(strs[8]);
-                TattoYLimitMax = float.Parse(strs[9]);
-                TattoScaleX = float.Parse(strs[10]);
-                TattoScaleY = float.Parse(strs[11]);
+                TattoOffX = float.Parse(strs[4], CultureInfo.InvariantCulture);
+                TattoOffY = float.Parse(strs[5], CultureInfo.InvariantCulture);
+                TattoXLimitMin = float.Parse(strs[6], CultureInfo.InvariantCulture);
+                TattoXLimitMax = float.Parse(strs[7], CultureInfo.InvariantCulture);
+                TattoYLimitMin = float.Parse(strs[8], CultureInfo.InvariantCulture);
+                TattoYLimitMax = float.Parse(strs[9], CultureInfo.InvariantCulture);
+                TattoScaleX = float.Parse(strs[10], CultureInfo.InvariantCulture);
+                TattoScaleY = float.Parse(strs[11], CultureInfo.InvariantCulture);
                 TattoIcon = strs[12];
                 mIsInit = true;
             }
@@ -64,14 +65,14 @@ namespace Shark
             MenPai = int.Parse(strs[1]);
             Sex = int.Parse(strs[2]); 
             TattoResPath = strs[3]; 
-            TattoOffX = float.Parse(strs[4]); 
-            TattoOffY = float.Parse(strs[5]); 
-            TattoXLimitMin = float.Parse(strs[6]); 
-            TattoXLimitMax = float.Parse(strs[7]); 
-            TattoYLimitMin = float.Parse(strs[8]); 
-            TattoYLimitMax = float.Parse(strs[9]); 
-            TattoScaleX = float.Parse(strs[10]); 
-            TattoScaleY = float.Parse(strs[11]); 
+            TattoOffX = float.Parse(strs[4], CultureInfo.InvariantCulture); 
+            TattoOffY = float.Parse(strs[5], CultureInfo.InvariantCulture); 
+            TattoXLimitMin = float.Parse(strs[6], CultureInfo.InvariantCulture); 
+            TattoXLimitMax = float.Parse(strs[7], CultureInfo.InvariantCulture); 
+            TattoYLimitMin = float.Parse(strs[8], CultureInfo.InvariantCulture); 
+            TattoYLimitMax = float.Parse(strs[9], CultureInfo.InvariantCulture); 
+            TattoScaleX = float.Parse(strs[10], CultureInfo.InvariantCulture); 
+            TattoScaleY = float.Parse(strs[11], CultureInfo.InvariantCulture); 
             TattoIcon = strs[12]; 
             mIsInit = true;
             // Releases the raw text; Init is meant to run once per row.

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
     /// <summary>
@@ -31,11 +32,11 @@ namespace Shark
                 Name = strs[1];
                 SceneID = int.Parse(strs[2]);
                 EffectId = int.Parse(strs[3]);
-                PosX = float.Parse(strs[4]);
+                PosX = float.Parse(strs[4], CultureInfo.InvariantCulture);
                 // Column 5 is Z and column 6 is Y, so swapping the field order would mix up height
                 // and depth.
-                PosZ = float.Parse(strs[5]);
-                PosY = float.Parse(strs[6]);
+                PosZ = float.Parse(strs[5], CultureInfo.InvariantCulture);
+                PosY = float.Parse(strs[6], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -52,10 +53,10 @@ namespace Shark
             Name = strs[1]; 
             SceneID = int.Parse(strs[2]); 
             EffectId = int.Parse(strs[3]); 
-            PosX = float.Parse(strs[4]); 
+            PosX = float.Parse(strs[4], CultureInfo.InvariantCulture); 
             // The X, Z, Y column order must match Load.
-            PosZ = float.Parse(strs[5]); 
-            PosY = float.Parse(strs[6]); 
+            PosZ = float.Parse(strs[5], CultureInfo.InvariantCulture); 
+            PosY = float.Parse(strs[6], CultureInfo.InvariantCulture); 
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 namespace Shark
 {
     /// <summary>
@@ -28,7 +29,7 @@ namespace Shark
                 // The list always ends up with 2 entries, from columns 1 and 2.
                 StrDescIdList.Add(int.Parse(strs[1]));
                 StrDescIdList.Add(int.Parse(strs[2]));
-                LeftTime = float.Parse(strs[3]);
+                LeftTime = float.Parse(strs[3], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -44,7 +45,7 @@ namespace Shark
             string[] strs = dataRow.Split('\t');
             StrDescIdList.Add(int.Parse(strs[1]));
             StrDescIdList.Add(int.Parse(strs[2])); 
-            LeftTime = float.Parse(strs[3]); 
+            LeftTime = float.Parse(strs[3], CultureInfo.InvariantCulture); 
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
     /// <summary>
@@ -32,15 +33,15 @@ namespace Shark
                 string[] strs = dataRow.Split('\t');
                 Id = int.Parse(strs[0]);
                 // Position is in X, Y, Z order here.
-                PosX = float.Parse(strs[1]);
-                PosY = float.Parse(strs[2]);
-                PosZ = float.Parse(strs[3]);
-                XRotation = float.Parse(strs[4]);
-                YRotation = float.Parse(strs[5]);
-                ZRotation = float.Parse(strs[6]);
-                // float.Parse uses the current culture, so the decimal separator in the data must
-                // match it.
-                Scale = float.Parse(strs[7]);
+                PosX = float.Parse(strs[1], CultureInfo.InvariantCulture);
+                PosY = float.Parse(strs[2], CultureInfo.InvariantCulture);
+                PosZ = float.Parse(strs[3], CultureInfo.InvariantCulture);
+                XRotation = float.Parse(strs[4], CultureInfo.InvariantCulture);
+                YRotation = float.Parse(strs[5], CultureInfo.InvariantCulture);
+                ZRotation = float.Parse(strs[6], CultureInfo.InvariantCulture);
+                // float.Parse uses the invariant culture, so the decimal separator in the data is a
+                // point.
+                Scale = float.Parse(strs[7], CultureInfo.InvariantCulture);
                 AnimationID = int.Parse(strs[8]);
                 mIsInit = true;
             }
@@ -55,13 +56,13 @@ namespace Shark
   
             // Column order must match Load.
             string[] strs = dataRow.Split('\t'); 
-            PosX = float.Parse(strs[1]); 
-            PosY = float.Parse(strs[2]); 
-            PosZ = float.Parse(strs[3]); 
-            XRotation = float.Parse(strs[4]); 
-            YRotation = float.Parse(strs[5]); 
-            ZRotation = float.Parse(strs[6]); 
-            Scale = float.Parse(strs[7]); 
+            PosX = float.Parse(strs[1], CultureInfo.InvariantCulture); 
+            PosY = float.Parse(strs[2], CultureInfo.InvariantCulture); 
+            PosZ = float.Parse(strs[3], CultureInfo.InvariantCulture); 
+            XRotation = float.Parse(strs[4], CultureInfo.InvariantCulture); 
+            YRotation = float.Parse(strs[5], CultureInfo.InvariantCulture); 
+            ZRotation = float.Parse(strs[6], CultureInfo.InvariantCulture); 
+            Scale = float.Parse(strs[7], CultureInfo.InvariantCulture); 
             AnimationID = int.Parse(strs[8]); 
             mIsInit = true;
             dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -48,14 +49,14 @@ namespace Shark
             BtnBgIconName = columns[columnIdx++];
             PhotoEffectName = columns[columnIdx++];
             BtnLabelColor = columns[columnIdx++];
-            // float.Parse uses the current culture, so a decimal written with a point reads
-            // differently on a locale that uses a comma.
-            Temperature = float.Parse(columns[columnIdx++]);
-            Tint = float.Parse(columns[columnIdx++]);
-            HueShift = float.Parse(columns[columnIdx++]);
-            Saturation = float.Parse(columns[columnIdx++]);
-            Brightness = float.Parse(columns[columnIdx++]);
-            Contrast = float.Parse(columns[columnIdx++]);
+            // float.Parse uses the invariant culture, so a decimal written with a point reads the
+            // same on a locale that uses a comma.
+            Temperature = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+            Tint = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+            HueShift = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+            Saturation = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+            Brightness = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+            Contrast = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             SortId = int.Parse(columns[columnIdx++]);
             mIsInit = true;
         }
@@ -79,12 +80,12 @@ namespace Shark
             BtnBgIconName = columns[columnIdx++];
             PhotoEffectName = columns[columnIdx++];
             BtnLabelColor = columns[columnIdx++];
-            Temperature = float.Parse(columns[columnIdx++]);
-            Tint = float.Parse(columns[columnIdx++]);
-            HueShift = float.Parse(columns[columnIdx++]);
-            Saturation = float.Parse(columns[columnIdx++]);
-            Brightness = float.Parse(columns[columnIdx++]);
-            Contrast = float.Parse(columns[columnIdx++]);
+            Temperature = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+            Tint = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+            HueShift = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+            Saturation = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+            Brightness = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+            Contrast = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             SortId = int.Parse(columns[columnIdx++]);
             mIsInit = true;
             dataRow = string.Empty;

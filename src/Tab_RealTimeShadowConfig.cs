@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -29,12 +30,12 @@ namespace Shark
             var columns   = dataRow.Split('\t');
             int columnIdx = 0;
             Id = int.Parse(columns[columnIdx++]);
-            // Size and Alpha go through culture-dependent float.Parse, unlike the integer columns.
-            Size = float.Parse(columns[columnIdx++]);
+            // Size and Alpha go through float.Parse with the invariant culture, unlike the integer columns.
+            Size = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             RenderTextureSize = int.Parse(columns[columnIdx++]);
             AntiAliasing = int.Parse(columns[columnIdx++]);
             ShadowColor = columns[columnIdx++];
-            Alpha = float.Parse(columns[columnIdx++]);
+            Alpha = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             mIsInit = true;
         }
 
@@ -50,11 +51,11 @@ namespace Shark
         {
             var columns = dataRow.Split('\t');
             int columnIdx = 1;
-            Size = float.Parse(columns[columnIdx++]);
+            Size = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             RenderTextureSize = int.Parse(columns[columnIdx++]);
             AntiAliasing = int.Parse(columns[columnIdx++]);
             ShadowColor = columns[columnIdx++];
-            Alpha = float.Parse(columns[columnIdx++]);
+            Alpha = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

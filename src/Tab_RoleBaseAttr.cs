@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
 	// RoleBaseAttr
@@ -182,9 +183,9 @@ namespace Shark
 			IsThrough = (args[32].ToUpper().Equals("TRUE")?1:0)!=0;
 			IsXiuXian = (args[33].ToUpper().Equals("TRUE")?1:0)!=0;
 			IsStatistics = int.Parse(args[34]);
-			// LogicRadius is parsed with the current culture, so a value such as "1.5" depends on
-			// a culture that uses '.' as its decimal separator.
-			LogicRadius = float.Parse(args[35]);
+			// LogicRadius is parsed with the invariant culture, so a value such as "1.5" reads the
+			// same whatever the current culture's decimal separator.
+			LogicRadius = float.Parse(args[35], CultureInfo.InvariantCulture);
 			WorldBossType = int.Parse(args[36]);
 			ScriptsId = int.Parse(args[37]);
 			ScenePoint = int.Parse(args[38]);
@@ -250,7 +251,7 @@ namespace Shark
 			IsThrough = (args[32].ToUpper().Equals("TRUE")?1:0)!=0;
 			IsXiuXian = (args[33].ToUpper().Equals("TRUE")?1:0)!=0;
 			IsStatistics = int.Parse(args[34]);
-			LogicRadius = float.Parse(args[35]);
+			LogicRadius = float.Parse(args[35], CultureInfo.InvariantCulture);
 			WorldBossType = int.Parse(args[36]);
 			ScriptsId = int.Parse(args[37]);
 			ScenePoint = int.Parse(args[38]);

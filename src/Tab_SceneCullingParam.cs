@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -42,7 +43,7 @@ namespace Shark
             var columns   = dataRow.Split('\t');
             int columnIdx = 0;
             ID = int.Parse(columns[columnIdx++]);
-            LowestLOD = float.Parse(columns[columnIdx++]);
+            LowestLOD = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             // Range lists always get three entries and fog lists two per parse.
             LowestRangeList.Add(int.Parse(columns[columnIdx++]));
             LowestRangeList.Add(int.Parse(columns[columnIdx++]));
@@ -51,19 +52,19 @@ namespace Shark
             LowestFogList.Add(int.Parse(columns[columnIdx++]));
             // Blocks must stay in Lowest, Low, Mid, High order; the High block starts at column 19
             // and the row needs 25 columns.
-            LowLOD = float.Parse(columns[columnIdx++]);
+            LowLOD = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             LowRangeList.Add(int.Parse(columns[columnIdx++]));
             LowRangeList.Add(int.Parse(columns[columnIdx++]));
             LowRangeList.Add(int.Parse(columns[columnIdx++]));
             LowFogList.Add(int.Parse(columns[columnIdx++]));
             LowFogList.Add(int.Parse(columns[columnIdx++]));
-            MidLOD = float.Parse(columns[columnIdx++]);
+            MidLOD = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             MidRangeList.Add(int.Parse(columns[columnIdx++]));
             MidRangeList.Add(int.Parse(columns[columnIdx++]));
             MidRangeList.Add(int.Parse(columns[columnIdx++]));
             MidFogList.Add(int.Parse(columns[columnIdx++]));
             MidFogList.Add(int.Parse(columns[columnIdx++]));
-            HighLOD = float.Parse(columns[columnIdx++]);
+            HighLOD = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             HighRangeList.Add(int.Parse(columns[columnIdx++]));
             HighRangeList.Add(int.Parse(columns[columnIdx++]));
             HighRangeList.Add(int.Parse(columns[columnIdx++]));
@@ -84,25 +85,25 @@ namespace Shark
         {
             var columns = dataRow.Split('\t');
             int columnIdx = 1;
-            LowestLOD = float.Parse(columns[columnIdx++]);
+            LowestLOD = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             LowestRangeList.Add(int.Parse(columns[columnIdx++]));
             LowestRangeList.Add(int.Parse(columns[columnIdx++]));
             LowestRangeList.Add(int.Parse(columns[columnIdx++]));
             LowestFogList.Add(int.Parse(columns[columnIdx++]));
             LowestFogList.Add(int.Parse(columns[columnIdx++]));
-            LowLOD = float.Parse(columns[columnIdx++]);
+            LowLOD = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             LowRangeList.Add(int.Parse(columns[columnIdx++]));
             LowRangeList.Add(int.Parse(columns[columnIdx++]));
             LowRangeList.Add(int.Parse(columns[columnIdx++]));
             LowFogList.Add(int.Parse(columns[columnIdx++]));
             LowFogList.Add(int.Parse(columns[columnIdx++]));
-            MidLOD = float.Parse(columns[columnIdx++]);
+            MidLOD = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             MidRangeList.Add(int.Parse(columns[columnIdx++]));
             MidRangeList.Add(int.Parse(columns[columnIdx++]));
             MidRangeList.Add(int.Parse(columns[columnIdx++]));
             MidFogList.Add(int.Parse(columns[columnIdx++]));
             MidFogList.Add(int.Parse(columns[columnIdx++]));
-            HighLOD = float.Parse(columns[columnIdx++]);
+            HighLOD = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
             HighRangeList.Add(int.Parse(columns[columnIdx++]));
             HighRangeList.Add(int.Parse(columns[columnIdx++]));
             HighRangeList.Add(int.Parse(columns[columnIdx++]));

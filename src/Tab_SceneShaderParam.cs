@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -47,22 +48,22 @@ namespace Shark
 			var columns   = dataRow.Split('\t');
 			int columnIdx = 0;
 			ID = int.Parse(columns[columnIdx++]);
-			FirstDiffusePower = float.Parse(columns[columnIdx++]);
-			SecondDiffusePower = float.Parse(columns[columnIdx++]);
-			FirstFinalPower = float.Parse(columns[columnIdx++]);
-			SecondFinalPower = float.Parse(columns[columnIdx++]);
-			FirstShadowFactor = float.Parse(columns[columnIdx++]);
-			SecondShadowFactor = float.Parse(columns[columnIdx++]);
+			FirstDiffusePower = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			SecondDiffusePower = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FirstFinalPower = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			SecondFinalPower = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FirstShadowFactor = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			SecondShadowFactor = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
 			// FogStart and FogEnd are read as given; nothing here checks that start is below end.
-			FogStart = float.Parse(columns[columnIdx++]);
-			FogEnd = float.Parse(columns[columnIdx++]);
-			FogHightPower = float.Parse(columns[columnIdx++]);
-			FakeLightDirX = float.Parse(columns[columnIdx++]);
-			FakeLightDirY = float.Parse(columns[columnIdx++]);
-			FakeLightDirZ = float.Parse(columns[columnIdx++]);
+			FogStart = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FogEnd = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FogHightPower = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FakeLightDirX = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FakeLightDirY = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FakeLightDirZ = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
 			Ambient = int.Parse(columns[columnIdx++]);
-			FogLowLimit = float.Parse(columns[columnIdx++]);
-			FogPowerLimit = float.Parse(columns[columnIdx++]);
+			FogLowLimit = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FogPowerLimit = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
 			// Only a case-insensitive TRUE sets IsWeather; any other text, empty included, leaves
 			// it false.
 			IsWeather = columns[columnIdx++].ToUpper().Equals("TRUE");
@@ -89,21 +90,21 @@ namespace Shark
 		{
 			var columns = dataRow.Split('\t');
 			int columnIdx = 1;
-			FirstDiffusePower = float.Parse(columns[columnIdx++]);
-			SecondDiffusePower = float.Parse(columns[columnIdx++]);
-			FirstFinalPower = float.Parse(columns[columnIdx++]);
-			SecondFinalPower = float.Parse(columns[columnIdx++]);
-			FirstShadowFactor = float.Parse(columns[columnIdx++]);
-			SecondShadowFactor = float.Parse(columns[columnIdx++]);
-			FogStart = float.Parse(columns[columnIdx++]);
-			FogEnd = float.Parse(columns[columnIdx++]);
-			FogHightPower = float.Parse(columns[columnIdx++]);
-			FakeLightDirX = float.Parse(columns[columnIdx++]);
-			FakeLightDirY = float.Parse(columns[columnIdx++]);
-			FakeLightDirZ = float.Parse(columns[columnIdx++]);
+			FirstDiffusePower = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			SecondDiffusePower = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FirstFinalPower = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			SecondFinalPower = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FirstShadowFactor = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			SecondShadowFactor = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FogStart = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FogEnd = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FogHightPower = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FakeLightDirX = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FakeLightDirY = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FakeLightDirZ = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
 			Ambient = int.Parse(columns[columnIdx++]);
-			FogLowLimit = float.Parse(columns[columnIdx++]);
-			FogPowerLimit = float.Parse(columns[columnIdx++]);
+			FogLowLimit = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
+			FogPowerLimit = float.Parse(columns[columnIdx++], CultureInfo.InvariantCulture);
 			IsWeather = columns[columnIdx++].ToUpper().Equals("TRUE");
 			PBRAmbientColorDay = int.Parse(columns[columnIdx++]);
 			PBRLightColorDay = int.Parse(columns[columnIdx++]);

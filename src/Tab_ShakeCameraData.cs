@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -34,15 +35,15 @@ namespace Shark
 				return;
 			}
 			// Columns 0 to 7 are read by position, so the table's column order must match.
-			// float.Parse follows the current culture's decimal separator.
+			// float.Parse uses the invariant culture's decimal point.
 			string[] strFileds = dataRow.Split('	');
 			Id = int.Parse(strFileds[0]);
 			ShakeCount = int.Parse(strFileds[1]);
-			ShakeInterval = float.Parse(strFileds[2]);
-			ShakePower = float.Parse(strFileds[3]);
+			ShakeInterval = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
+			ShakePower = float.Parse(strFileds[3], CultureInfo.InvariantCulture);
 			ShakeMode = int.Parse(strFileds[4]);
-			ReduceFactor = float.Parse(strFileds[5]);
-			Delay = float.Parse(strFileds[6]);
+			ReduceFactor = float.Parse(strFileds[5], CultureInfo.InvariantCulture);
+			Delay = float.Parse(strFileds[6], CultureInfo.InvariantCulture);
 			HpShakeRate = int.Parse(strFileds[7]);
 			this.mIsInit = true;
 		}
@@ -54,11 +55,11 @@ namespace Shark
 		{
 			string[] strFileds = dataRow.Split('	');
 			ShakeCount = int.Parse(strFileds[1]);
-			ShakeInterval = float.Parse(strFileds[2]);
-			ShakePower = float.Parse(strFileds[3]);
+			ShakeInterval = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
+			ShakePower = float.Parse(strFileds[3], CultureInfo.InvariantCulture);
 			ShakeMode = int.Parse(strFileds[4]);
-			ReduceFactor = float.Parse(strFileds[5]);
-			Delay = float.Parse(strFileds[6]);
+			ReduceFactor = float.Parse(strFileds[5], CultureInfo.InvariantCulture);
+			Delay = float.Parse(strFileds[6], CultureInfo.InvariantCulture);
 			HpShakeRate = int.Parse(strFileds[7]);
 			this.mIsInit = true;
 			this.dataRow = string.Empty;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -71,13 +72,13 @@ namespace Shark
 			this.AddSystemId = Int32.Parse(strs[24]);
 			this.AddSystemPoint = Int32.Parse(strs[25]);
 			this.StrDescId = Int32.Parse(strs[26]);
-			// Single.Parse uses the current culture, so where the decimal mark is a comma a value
-			// written as 1.5 may not parse as expected.
-			DescParamList.Add(Single.Parse(strs[27]));
-			DescParamList.Add(Single.Parse(strs[28]));
-			DescParamList.Add(Single.Parse(strs[29]));
-			DescParamList.Add(Single.Parse(strs[30]));
-			DescParamList.Add(Single.Parse(strs[31]));
+			// Single.Parse uses the invariant culture, so a value written as 1.5 parses the same
+			// where the decimal mark is a comma.
+			DescParamList.Add(Single.Parse(strs[27], CultureInfo.InvariantCulture));
+			DescParamList.Add(Single.Parse(strs[28], CultureInfo.InvariantCulture));
+			DescParamList.Add(Single.Parse(strs[29], CultureInfo.InvariantCulture));
+			DescParamList.Add(Single.Parse(strs[30], CultureInfo.InvariantCulture));
+			DescParamList.Add(Single.Parse(strs[31], CultureInfo.InvariantCulture));
 			mIsInit = true;
 		}
 
@@ -120,11 +121,11 @@ namespace Shark
 			this.AddSystemId = Int32.Parse(strs[24]);
 			this.AddSystemPoint = Int32.Parse(strs[25]);
 			this.StrDescId = Int32.Parse(strs[26]);
-			DescParamList.Add(Single.Parse(strs[27]));
-			DescParamList.Add(Single.Parse(strs[28]));
-			DescParamList.Add(Single.Parse(strs[29]));
-			DescParamList.Add(Single.Parse(strs[30]));
-			DescParamList.Add(Single.Parse(strs[31]));
+			DescParamList.Add(Single.Parse(strs[27], CultureInfo.InvariantCulture));
+			DescParamList.Add(Single.Parse(strs[28], CultureInfo.InvariantCulture));
+			DescParamList.Add(Single.Parse(strs[29], CultureInfo.InvariantCulture));
+			DescParamList.Add(Single.Parse(strs[30], CultureInfo.InvariantCulture));
+			DescParamList.Add(Single.Parse(strs[31], CultureInfo.InvariantCulture));
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

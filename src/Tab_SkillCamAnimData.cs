@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -25,9 +26,9 @@ namespace Shark
 			}
 			string[] strFileds = dataRow.Split('	');
 			Id = int.Parse(strFileds[0]);
-			// Both times use float.Parse, which follows the current culture's decimal separator.
-			TotalTime = float.Parse(strFileds[1]);
-			DelayTime = float.Parse(strFileds[2]);
+			// Both times use float.Parse with the invariant culture's decimal point.
+			TotalTime = float.Parse(strFileds[1], CultureInfo.InvariantCulture);
+			DelayTime = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
 			this.mIsInit = true;
 		}
 		public int GetId() { return Id; }
@@ -37,8 +38,8 @@ namespace Shark
 		private void Init()
 		{
 			string[] strFileds = dataRow.Split('	');
-			TotalTime = float.Parse(strFileds[1]);
-			DelayTime = float.Parse(strFileds[2]);
+			TotalTime = float.Parse(strFileds[1], CultureInfo.InvariantCulture);
+			DelayTime = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
 			this.mIsInit = true;
 			this.dataRow = string.Empty;
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -42,12 +43,12 @@ namespace Shark
 			SkillList.Add(strFileds[6]);
 			SkillList.Add(strFileds[7]);
 			SkillList.Add(strFileds[8]);
-			// Columns 9 to 12 must exist, or indexing throws. The float columns follow the current
-			// culture's decimal separator.
+			// Columns 9 to 12 must exist, or indexing throws. The float columns use the invariant
+			// culture's decimal point.
 			CharModelId = int.Parse(strFileds[9]);
-			PosX = float.Parse(strFileds[10]);
-			PosY = float.Parse(strFileds[11]);
-			PosZ = float.Parse(strFileds[12]);
+			PosX = float.Parse(strFileds[10], CultureInfo.InvariantCulture);
+			PosY = float.Parse(strFileds[11], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(strFileds[12], CultureInfo.InvariantCulture);
 			this.mIsInit = true;
 		}
 		public int GetId() { return ID; }
@@ -66,9 +67,9 @@ namespace Shark
 			SkillList.Add(strFileds[7]);
 			SkillList.Add(strFileds[8]);
 			CharModelId = int.Parse(strFileds[9]);
-			PosX = float.Parse(strFileds[10]);
-			PosY = float.Parse(strFileds[11]);
-			PosZ = float.Parse(strFileds[12]);
+			PosX = float.Parse(strFileds[10], CultureInfo.InvariantCulture);
+			PosY = float.Parse(strFileds[11], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(strFileds[12], CultureInfo.InvariantCulture);
 			this.mIsInit = true;
 			this.dataRow = string.Empty;
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -35,15 +36,15 @@ namespace Shark
 			string[] strFileds = dataRow.Split('	');
 			Id = int.Parse(strFileds[0]);
 			FullPathName = strFileds[1];
-			PanLevel = float.Parse(strFileds[2]);
-			Volume = float.Parse(strFileds[3]);
-			MinDistance = float.Parse(strFileds[4]);
+			PanLevel = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
+			Volume = float.Parse(strFileds[3], CultureInfo.InvariantCulture);
+			MinDistance = float.Parse(strFileds[4], CultureInfo.InvariantCulture);
 			// Matches TRUE in any letter case. Any other text, including 1 or an empty cell, gives
 			// false.
 			IsLoop = strFileds[5].ToUpper().Equals("TRUE")?true:false;
-			Delay = float.Parse(strFileds[6]);
-			FadeInTime = float.Parse(strFileds[7]);
-			FadeOutTime = float.Parse(strFileds[8]);
+			Delay = float.Parse(strFileds[6], CultureInfo.InvariantCulture);
+			FadeInTime = float.Parse(strFileds[7], CultureInfo.InvariantCulture);
+			FadeOutTime = float.Parse(strFileds[8], CultureInfo.InvariantCulture);
 			// Columns 9 and 10 are integers, unlike the float timing columns before them. A
 			// decimal value here makes int.Parse throw.
 			NextSoundId = int.Parse(strFileds[9]);
@@ -59,13 +60,13 @@ namespace Shark
 		{
 			string[] strFileds = dataRow.Split('	');
 			FullPathName = strFileds[1];
-			PanLevel = float.Parse(strFileds[2]);
-			Volume = float.Parse(strFileds[3]);
-			MinDistance = float.Parse(strFileds[4]);
+			PanLevel = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
+			Volume = float.Parse(strFileds[3], CultureInfo.InvariantCulture);
+			MinDistance = float.Parse(strFileds[4], CultureInfo.InvariantCulture);
 			IsLoop = strFileds[5].ToUpper().Equals("TRUE")?true:false;
-			Delay = float.Parse(strFileds[6]);
-			FadeInTime = float.Parse(strFileds[7]);
-			FadeOutTime = float.Parse(strFileds[8]);
+			Delay = float.Parse(strFileds[6], CultureInfo.InvariantCulture);
+			FadeInTime = float.Parse(strFileds[7], CultureInfo.InvariantCulture);
+			FadeOutTime = float.Parse(strFileds[8], CultureInfo.InvariantCulture);
 			NextSoundId = int.Parse(strFileds[9]);
 			WaitTime = int.Parse(strFileds[10]);
 			IsSceneBGM = strFileds[11].ToUpper().Equals("TRUE")?true:false;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -33,9 +34,9 @@ namespace Shark
 			// Each flag is true only for the text TRUE in any case. Any other value, including an
 			// empty cell, gives false.
 			IsCanSkip = strFileds[1].ToUpper().Equals("TRUE")?true:false;
-			// Delay is the only numeric column after the key and uses the current culture's
-			// decimal separator.
-			Delay = float.Parse(strFileds[2]);
+			// Delay is the only numeric column after the key and uses the invariant culture's
+			// decimal point.
+			Delay = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
 			IsReplay = strFileds[3].ToUpper().Equals("TRUE")?true:false;
 			IsOccupationDiff = strFileds[4].ToUpper().Equals("TRUE")?true:false;
 			IsEndBlood = strFileds[5].ToUpper().Equals("TRUE")?true:false;
@@ -51,7 +52,7 @@ namespace Shark
 		{
 			string[] strFileds = dataRow.Split('	');
 			IsCanSkip = strFileds[1].ToUpper().Equals("TRUE")?true:false;
-			Delay = float.Parse(strFileds[2]);
+			Delay = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
 			IsReplay = strFileds[3].ToUpper().Equals("TRUE")?true:false;
 			IsOccupationDiff = strFileds[4].ToUpper().Equals("TRUE")?true:false;
 			IsEndBlood = strFileds[5].ToUpper().Equals("TRUE")?true:false;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -29,15 +30,15 @@ namespace Shark
             string[] fields = dataRow.Split('\t');
             Id = int.Parse(fields[0]);
             AnimaId = int.Parse(fields[1]);
-            // float.Parse follows the current culture, so the decimal separator in the table must
-            // match it.
-            XOffSet = float.Parse(fields[2]);
-            YOffSet = float.Parse(fields[3]);
-            ZOffset = float.Parse(fields[4]);
-            XRotation = float.Parse(fields[5]);
-            YRotation = float.Parse(fields[6]);
-            ZRotation = float.Parse(fields[7]);
-            Scale = float.Parse(fields[8]);
+            // float.Parse uses the invariant culture, so the decimal separator in the table is a
+            // point.
+            XOffSet = float.Parse(fields[2], CultureInfo.InvariantCulture);
+            YOffSet = float.Parse(fields[3], CultureInfo.InvariantCulture);
+            ZOffset = float.Parse(fields[4], CultureInfo.InvariantCulture);
+            XRotation = float.Parse(fields[5], CultureInfo.InvariantCulture);
+            YRotation = float.Parse(fields[6], CultureInfo.InvariantCulture);
+            ZRotation = float.Parse(fields[7], CultureInfo.InvariantCulture);
+            Scale = float.Parse(fields[8], CultureInfo.InvariantCulture);
             mIsInit = true;
         }
         public int GetId()
@@ -52,13 +53,13 @@ namespace Shark
         {
             string[] fields = dataRow.Split('\t');
             AnimaId = int.Parse(fields[1]);
-            XOffSet = float.Parse(fields[2]);
-            YOffSet = float.Parse(fields[3]);
-            ZOffset = float.Parse(fields[4]);
-            XRotation = float.Parse(fields[5]);
-            YRotation = float.Parse(fields[6]);
-            ZRotation = float.Parse(fields[7]);
-            Scale = float.Parse(fields[8]);
+            XOffSet = float.Parse(fields[2], CultureInfo.InvariantCulture);
+            YOffSet = float.Parse(fields[3], CultureInfo.InvariantCulture);
+            ZOffset = float.Parse(fields[4], CultureInfo.InvariantCulture);
+            XRotation = float.Parse(fields[5], CultureInfo.InvariantCulture);
+            YRotation = float.Parse(fields[6], CultureInfo.InvariantCulture);
+            ZRotation = float.Parse(fields[7], CultureInfo.InvariantCulture);
+            Scale = float.Parse(fields[8], CultureInfo.InvariantCulture);
             mIsInit = true;
             // The kept row is released once it has been parsed.
             dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -25,7 +26,7 @@ namespace Shark
             HideTime = int.Parse(fields[1]);
             // ShowStartTime is a float, but the other two times are whole numbers, so "1.5" is
             // accepted only here.
-            ShowStartTime = float.Parse(fields[2]);
+            ShowStartTime = float.Parse(fields[2], CultureInfo.InvariantCulture);
             ShowTime = int.Parse(fields[3]);
             mIsInit = true;
         }
@@ -41,7 +42,7 @@ namespace Shark
         {
             string[] fields = dataRow.Split('\t');
             HideTime = int.Parse(fields[1]);
-            ShowStartTime = float.Parse(fields[2]);
+            ShowStartTime = float.Parse(fields[2], CultureInfo.InvariantCulture);
             ShowTime = int.Parse(fields[3]);
             mIsInit = true;
             dataRow = string.Empty;

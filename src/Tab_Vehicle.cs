@@ -1,5 +1,6 @@
 using Common.Utils;
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -48,9 +49,9 @@ namespace Shark
             ScriptId = int.Parse(strList[7]);
             CamXAngle = int.Parse(strList[8]);
             CamYAngel = int.Parse(strList[9]);
-            // float.Parse uses the current culture, so the decimal separator in the data must
-            // match it.
-            CamDis = float.Parse(strList[10]);
+            // float.Parse uses the invariant culture, so the decimal separator in the data is a
+            // point.
+            CamDis = float.Parse(strList[10], CultureInfo.InvariantCulture);
 			mIsInit = true;	
         }	
 	    public int GetId()
@@ -72,7 +73,7 @@ namespace Shark
 		ScriptId = int.Parse(strList[7]);
 		CamXAngle = int.Parse(strList[8]);
 		CamYAngel = int.Parse(strList[9]);
-		CamDis = float.Parse(strList[10]);
+		CamDis = float.Parse(strList[10], CultureInfo.InvariantCulture);
 		mIsInit = true;
 		// Releases the raw row once parsed.
 		dataRow = string.Empty;

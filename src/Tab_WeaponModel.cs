@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -33,8 +34,8 @@ namespace Shark
             BindPointList.Add(fields[5]);
             BindPointList.Add(fields[6]);
             SoundId = int.Parse(fields[7]);
-            // float.Parse depends on the current culture's decimal separator.
-            Scale = float.Parse(fields[8]);
+            // float.Parse uses the invariant culture's decimal point.
+            Scale = float.Parse(fields[8], CultureInfo.InvariantCulture);
             mIsInit = true;
         }
         public int GetId()
@@ -55,7 +56,7 @@ namespace Shark
             BindPointList.Add(fields[5]);
             BindPointList.Add(fields[6]);
             SoundId = int.Parse(fields[7]);
-            Scale = float.Parse(fields[8]);
+            Scale = float.Parse(fields[8], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

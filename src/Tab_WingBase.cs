@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -132,8 +133,8 @@ namespace Shark
 			}
 			else
 			{
-				// Needs at least 21 columns. The float cells are parsed with the current culture,
-				// so a decimal separator that culture does not accept throws.
+				// Needs at least 21 columns. The float cells are parsed with the invariant
+				// culture, so a decimal comma is not read as one.
 				string[] strArray = dataRow.Split('\t');
 				this.ID = int.Parse(strArray[0]);
 				this.Name = strArray[1];
@@ -155,8 +156,8 @@ namespace Shark
 				this.Attribute2Value = int.Parse(strArray[15]);
 				this.WingPowerMax = int.Parse(strArray[16]);
 				this.WingPowerRecover = int.Parse(strArray[17]);
-				this.FlySpeed = float.Parse(strArray[18]);
-				this.QuickenFlySpeed = float.Parse(strArray[19]);
+				this.FlySpeed = float.Parse(strArray[18], CultureInfo.InvariantCulture);
+				this.QuickenFlySpeed = float.Parse(strArray[19], CultureInfo.InvariantCulture);
 				this.AdvancedExp = int.Parse(strArray[20]);
 				mIsInit = true;
 			}
@@ -190,8 +191,8 @@ namespace Shark
 			this.Attribute2Value = int.Parse(strArray[15]);
 			this.WingPowerMax = int.Parse(strArray[16]);
 			this.WingPowerRecover = int.Parse(strArray[17]);
-			this.FlySpeed = float.Parse(strArray[18]);
-			this.QuickenFlySpeed = float.Parse(strArray[19]);
+			this.FlySpeed = float.Parse(strArray[18], CultureInfo.InvariantCulture);
+			this.QuickenFlySpeed = float.Parse(strArray[19], CultureInfo.InvariantCulture);
 			this.AdvancedExp = int.Parse(strArray[20]);
 			mIsInit = true;
 			dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -31,15 +32,15 @@ namespace Shark
             ID = int.Parse(fields[0]);
             MountModel = fields[1];
             BindPoint = fields[2];
-            // Position, rotation and scale are read through float.Parse, so the decimal separator
-            // must match the current culture.
-            PosX = float.Parse(fields[3]);
-            PosY = float.Parse(fields[4]);
-            PosZ = float.Parse(fields[5]);
-            RotaX = float.Parse(fields[6]);
-            RotaY = float.Parse(fields[7]);
-            RotaZ = float.Parse(fields[8]);
-            Scale = float.Parse(fields[9]);
+            // Position, rotation and scale are read through float.Parse with the invariant culture,
+            // so the decimal separator is a point.
+            PosX = float.Parse(fields[3], CultureInfo.InvariantCulture);
+            PosY = float.Parse(fields[4], CultureInfo.InvariantCulture);
+            PosZ = float.Parse(fields[5], CultureInfo.InvariantCulture);
+            RotaX = float.Parse(fields[6], CultureInfo.InvariantCulture);
+            RotaY = float.Parse(fields[7], CultureInfo.InvariantCulture);
+            RotaZ = float.Parse(fields[8], CultureInfo.InvariantCulture);
+            Scale = float.Parse(fields[9], CultureInfo.InvariantCulture);
             mIsInit = true;
         }
         public int GetId()
@@ -55,13 +56,13 @@ namespace Shark
             string[] fields = dataRow.Split('\t');
             MountModel = fields[1];
             BindPoint = fields[2];
-            PosX = float.Parse(fields[3]);
-            PosY = float.Parse(fields[4]);
-            PosZ = float.Parse(fields[5]);
-            RotaX = float.Parse(fields[6]);
-            RotaY = float.Parse(fields[7]);
-            RotaZ = float.Parse(fields[8]);
-            Scale = float.Parse(fields[9]);
+            PosX = float.Parse(fields[3], CultureInfo.InvariantCulture);
+            PosY = float.Parse(fields[4], CultureInfo.InvariantCulture);
+            PosZ = float.Parse(fields[5], CultureInfo.InvariantCulture);
+            RotaX = float.Parse(fields[6], CultureInfo.InvariantCulture);
+            RotaY = float.Parse(fields[7], CultureInfo.InvariantCulture);
+            RotaZ = float.Parse(fields[8], CultureInfo.InvariantCulture);
+            Scale = float.Parse(fields[9], CultureInfo.InvariantCulture);
             mIsInit = true;
             // The kept row is released after parsing.
             dataRow = string.Empty;

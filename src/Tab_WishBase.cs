@@ -6,6 +6,7 @@
 
 using System.Collections.Generic;
 using UnityEngine;
+using System.Globalization;
 
 namespace Shark
 {
@@ -50,8 +51,8 @@ namespace Shark
     		this.ConsumMoneyList.Add(int.Parse(tData[10]));
     		this.AwardMoney = int.Parse(tData[11]);
     		this.GratisCount = int.Parse(tData[12]);
-    		// float.Parse reads the text with the current culture's number format.
-    		this.Addition = float.Parse(tData[13]);
+    		// float.Parse reads the text with the invariant culture's number format.
+    		this.Addition = float.Parse(tData[13], CultureInfo.InvariantCulture);
     		this.AdditionCount = int.Parse(tData[14]);
     		this.mIsInit = true;
     	}
@@ -79,7 +80,7 @@ namespace Shark
     		this.ConsumMoneyList.Add(int.Parse(tData[10]));
     		this.AwardMoney = int.Parse(tData[11]);
     		this.GratisCount = int.Parse(tData[12]);
-    		this.Addition = float.Parse(tData[13]);
+    		this.Addition = float.Parse(tData[13], CultureInfo.InvariantCulture);
     		this.AdditionCount = int.Parse(tData[14]);
     		this.mIsInit = true;
         	// Drops the stored row after its values have been copied into fields.

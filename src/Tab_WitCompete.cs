@@ -6,6 +6,7 @@
 
 using System.Collections.Generic;
 using UnityEngine;
+using System.Globalization;
 
 namespace Shark
 {
@@ -48,8 +49,8 @@ namespace Shark
     		this.AnswerList.Add(int.Parse(tData[5]));
     		this.CorrectANswer = int.Parse(tData[6]);
     		this.Money = int.Parse(tData[7]);
-    		// Parsed with the current culture's number format.
-    		this.Coefficient = float.Parse(tData[8]);
+    		// Parsed with the invariant culture's number format.
+    		this.Coefficient = float.Parse(tData[8], CultureInfo.InvariantCulture);
     		this.mIsInit = true;
     	}
     	
@@ -72,7 +73,7 @@ namespace Shark
     		this.AnswerList.Add(int.Parse(tData[5]));
     		this.CorrectANswer = int.Parse(tData[6]);
     		this.Money = int.Parse(tData[7]);
-    		this.Coefficient = float.Parse(tData[8]);
+    		this.Coefficient = float.Parse(tData[8], CultureInfo.InvariantCulture);
     		this.mIsInit = true;
         	this.dataRow = string.Empty;
         }        

@@ -6,6 +6,7 @@
 
 using System.Collections.Generic;
 using UnityEngine;
+using System.Globalization;
 
 namespace Shark
 {
@@ -117,11 +118,11 @@ namespace Shark
     		this.ShowItemIDList.Add(int.Parse(tData[16]));
     		this.ShowItemIDList.Add(int.Parse(tData[17]));
     		this.SceneID = int.Parse(tData[18]);
-    		// PosX, PosZ and FaceDir are the only float columns, 19 to 21. They use the current
+    		// PosX, PosZ and FaceDir are the only float columns, 19 to 21. They use the invariant
     		// culture's number format.
-    		this.PosX = float.Parse(tData[19]);
-    		this.PosZ = float.Parse(tData[20]);
-    		this.FaceDir = float.Parse(tData[21]);
+    		this.PosX = float.Parse(tData[19], CultureInfo.InvariantCulture);
+    		this.PosZ = float.Parse(tData[20], CultureInfo.InvariantCulture);
+    		this.FaceDir = float.Parse(tData[21], CultureInfo.InvariantCulture);
     		this.RefreshType = int.Parse(tData[22]);
     		this.RefreshParam = int.Parse(tData[23]);
     		this.Tired = int.Parse(tData[24]);
@@ -228,9 +229,9 @@ namespace Shark
     		this.ShowItemIDList.Add(int.Parse(tData[16]));
     		this.ShowItemIDList.Add(int.Parse(tData[17]));
     		this.SceneID = int.Parse(tData[18]);
-    		this.PosX = float.Parse(tData[19]);
-    		this.PosZ = float.Parse(tData[20]);
-    		this.FaceDir = float.Parse(tData[21]);
+    		this.PosX = float.Parse(tData[19], CultureInfo.InvariantCulture);
+    		this.PosZ = float.Parse(tData[20], CultureInfo.InvariantCulture);
+    		this.FaceDir = float.Parse(tData[21], CultureInfo.InvariantCulture);
     		this.RefreshType = int.Parse(tData[22]);
     		this.RefreshParam = int.Parse(tData[23]);
     		this.Tired = int.Parse(tData[24]);

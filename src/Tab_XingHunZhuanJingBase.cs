@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -64,12 +65,12 @@ namespace Shark
 			this.StrDescIdList.Add(int.Parse(s[18]));
 			this.StrDescIdList.Add(int.Parse(s[19]));
 			this.StrDescIdList.Add(int.Parse(s[20]));
-			// Parameters are parsed as float with the current culture, so the decimal separator in
-			// the data must match it. For example, "1.5" fails under a comma-decimal culture.
-			this.DescParamList.Add(float.Parse(s[21]));
-			this.DescParamList.Add(float.Parse(s[22]));
-			this.DescParamList.Add(float.Parse(s[23]));
-			this.DescParamList.Add(float.Parse(s[24]));
+			// Parameters are parsed as float with the invariant culture, so the decimal separator in
+			// the data is a point. For example, "1.5" reads the same under a comma-decimal culture.
+			this.DescParamList.Add(float.Parse(s[21], CultureInfo.InvariantCulture));
+			this.DescParamList.Add(float.Parse(s[22], CultureInfo.InvariantCulture));
+			this.DescParamList.Add(float.Parse(s[23], CultureInfo.InvariantCulture));
+			this.DescParamList.Add(float.Parse(s[24], CultureInfo.InvariantCulture));
             
 			this.mIsInit = true;
 		}
@@ -103,10 +104,10 @@ namespace Shark
 			this.StrDescIdList.Add(int.Parse(s[18]));
 			this.StrDescIdList.Add(int.Parse(s[19]));
 			this.StrDescIdList.Add(int.Parse(s[20]));
-			this.DescParamList.Add(float.Parse(s[21]));
-			this.DescParamList.Add(float.Parse(s[22]));
-			this.DescParamList.Add(float.Parse(s[23]));
-			this.DescParamList.Add(float.Parse(s[24]));
+			this.DescParamList.Add(float.Parse(s[21], CultureInfo.InvariantCulture));
+			this.DescParamList.Add(float.Parse(s[22], CultureInfo.InvariantCulture));
+			this.DescParamList.Add(float.Parse(s[23], CultureInfo.InvariantCulture));
+			this.DescParamList.Add(float.Parse(s[24], CultureInfo.InvariantCulture));
             
 			this.mIsInit = true;
 			// The row is released once all the columns are parsed.

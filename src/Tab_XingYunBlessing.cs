@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -41,9 +42,9 @@ namespace Shark
 			this.RewardID = int.Parse(s[2]);
 			this.RewardNum = int.Parse(s[3]);
 			this.SpecialEventType = int.Parse(s[4]);
-			// This is the only float column here. It is parsed with the current culture's decimal
-			// separator.
-			this.SpecialEventParam = float.Parse(s[5]);
+			// This is the only float column here. It is parsed with the invariant culture's decimal
+			// point.
+			this.SpecialEventParam = float.Parse(s[5], CultureInfo.InvariantCulture);
 			this.BuffID = int.Parse(s[6]);
 			this.BufDescId = int.Parse(s[7]);
 			// The weight and the level and rank limits follow in columns 8 to 12.
@@ -70,7 +71,7 @@ namespace Shark
 			this.RewardID = int.Parse(s[2]);
 			this.RewardNum = int.Parse(s[3]);
 			this.SpecialEventType = int.Parse(s[4]);
-			this.SpecialEventParam = float.Parse(s[5]);
+			this.SpecialEventParam = float.Parse(s[5], CultureInfo.InvariantCulture);
 			this.BuffID = int.Parse(s[6]);
 			this.BufDescId = int.Parse(s[7]);
 			this.EventWeights = int.Parse(s[8]);

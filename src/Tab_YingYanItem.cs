@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -36,8 +37,8 @@ namespace Shark
             KeyList.Add(int.Parse(fields[5]));
             KeyList.Add(int.Parse(fields[6]));
             KeyList.Add(int.Parse(fields[7]));
-            // Scale is a float parsed with the current culture.
-            Scale = float.Parse(fields[8]);
+            // Scale is a float parsed with the invariant culture.
+            Scale = float.Parse(fields[8], CultureInfo.InvariantCulture);
             mIsInit = true;
         }
         public int GetId()
@@ -58,7 +59,7 @@ namespace Shark
             KeyList.Add(int.Parse(fields[5]));
             KeyList.Add(int.Parse(fields[6]));
             KeyList.Add(int.Parse(fields[7]));
-            Scale = float.Parse(fields[8]);
+            Scale = float.Parse(fields[8], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -40,8 +41,8 @@ namespace Shark
 ID = int.Parse(words[0]);
 Type = int.Parse(words[1]);
 SceneID = int.Parse(words[2]);
-PosX = float.Parse(words[3]);
-PosZ = float.Parse(words[4]);
+PosX = float.Parse(words[3], CultureInfo.InvariantCulture);
+PosZ = float.Parse(words[4], CultureInfo.InvariantCulture);
 RefreshType = int.Parse(words[5]);
 BossList = words[6];
 // Columns 7 to 11 always add five refresh parameters, so the list has exactly five entries after
@@ -72,8 +73,8 @@ OpenServerDay = int.Parse(words[17]);
             string[] words = dataRow.Split('\t');
 Type = int.Parse(words[1]);
 SceneID = int.Parse(words[2]);
-PosX = float.Parse(words[3]);
-PosZ = float.Parse(words[4]);
+PosX = float.Parse(words[3], CultureInfo.InvariantCulture);
+PosZ = float.Parse(words[4], CultureInfo.InvariantCulture);
 RefreshType = int.Parse(words[5]);
 BossList = words[6];
 RefreshParamList.Add(int.Parse(words[7]));

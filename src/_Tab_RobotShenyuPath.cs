@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -26,10 +27,10 @@ namespace Shark
 ID = int.Parse(words[0]);
 // Each point's X and Z share a list index, so PositionXList[1] and PositionZList[1] come from
 // columns 3 and 4.
-PositionXList.Add(float.Parse(words[1]));
-PositionZList.Add(float.Parse(words[2]));
-PositionXList.Add(float.Parse(words[3]));
-PositionZList.Add(float.Parse(words[4]));
+PositionXList.Add(float.Parse(words[1], CultureInfo.InvariantCulture));
+PositionZList.Add(float.Parse(words[2], CultureInfo.InvariantCulture));
+PositionXList.Add(float.Parse(words[3], CultureInfo.InvariantCulture));
+PositionZList.Add(float.Parse(words[4], CultureInfo.InvariantCulture));
             mIsInit = true;
         }
         public int GetId()
@@ -43,10 +44,10 @@ PositionZList.Add(float.Parse(words[4]));
         void Init()
         {
             string[] words = dataRow.Split('\t');
-PositionXList.Add(float.Parse(words[1]));
-PositionZList.Add(float.Parse(words[2]));
-PositionXList.Add(float.Parse(words[3]));
-PositionZList.Add(float.Parse(words[4]));
+PositionXList.Add(float.Parse(words[1], CultureInfo.InvariantCulture));
+PositionZList.Add(float.Parse(words[2], CultureInfo.InvariantCulture));
+PositionXList.Add(float.Parse(words[3], CultureInfo.InvariantCulture));
+PositionZList.Add(float.Parse(words[4], CultureInfo.InvariantCulture));
             mIsInit = true;
             dataRow = string.Empty;
         }

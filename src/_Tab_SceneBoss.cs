@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -31,11 +32,11 @@ namespace Shark
 Id = int.Parse(words[0]);
 SceneId = int.Parse(words[1]);
 RoleBaseId = int.Parse(words[2]);
-PosX = float.Parse(words[3]);
-PosZ = float.Parse(words[4]);
-// float.Parse uses the current culture, so a decimal point can be read differently under another
+PosX = float.Parse(words[3], CultureInfo.InvariantCulture);
+PosZ = float.Parse(words[4], CultureInfo.InvariantCulture);
+// float.Parse uses the invariant culture, so a decimal point reads the same under any
 // locale.
-FaceDir = float.Parse(words[5]);
+FaceDir = float.Parse(words[5], CultureInfo.InvariantCulture);
 RefreshType = int.Parse(words[6]);
 RefreshTime = int.Parse(words[7]);
 ExistTime = int.Parse(words[8]);
@@ -53,9 +54,9 @@ ExistTime = int.Parse(words[8]);
             string[] words = dataRow.Split('\t');
 SceneId = int.Parse(words[1]);
 RoleBaseId = int.Parse(words[2]);
-PosX = float.Parse(words[3]);
-PosZ = float.Parse(words[4]);
-FaceDir = float.Parse(words[5]);
+PosX = float.Parse(words[3], CultureInfo.InvariantCulture);
+PosZ = float.Parse(words[4], CultureInfo.InvariantCulture);
+FaceDir = float.Parse(words[5], CultureInfo.InvariantCulture);
 RefreshType = int.Parse(words[6]);
 RefreshTime = int.Parse(words[7]);
 ExistTime = int.Parse(words[8]);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -28,9 +29,9 @@ namespace Shark
             string[] words = dataRow.Split('\t');
 Id = int.Parse(words[0]);
 SceneId = int.Parse(words[1]);
-PosX = float.Parse(words[2]);
-PosZ = float.Parse(words[3]);
-Radius = float.Parse(words[4]);
+PosX = float.Parse(words[2], CultureInfo.InvariantCulture);
+PosZ = float.Parse(words[3], CultureInfo.InvariantCulture);
+Radius = float.Parse(words[4], CultureInfo.InvariantCulture);
             mIsInit = true;
         }
         public int GetId()
@@ -44,9 +45,9 @@ Radius = float.Parse(words[4]);
         {
             string[] words = dataRow.Split('\t');
 SceneId = int.Parse(words[1]);
-PosX = float.Parse(words[2]);
-PosZ = float.Parse(words[3]);
-Radius = float.Parse(words[4]);
+PosX = float.Parse(words[2], CultureInfo.InvariantCulture);
+PosZ = float.Parse(words[3], CultureInfo.InvariantCulture);
+Radius = float.Parse(words[4], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

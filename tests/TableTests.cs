@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Shark;
@@ -64,6 +65,32 @@ public class TableTests
         Assert.Equal(Enumerable.Range(500, 50), title.TitleIDList);
         Assert.Same(title, Tab_TitleClassProvider.GetData(5));
         Assert.Equal(50, title.TitleIDList.Count);
+    }
+
+    [Fact]
+    public void DecimalsWithAPointReadTheSameUnderACommaCulture()
+    {
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            Tab_MissionSceneEffectProvider.Load("3\tGate\t10\t20\t1.5\t-2.25\t0.5");
+            Tab_MissionSceneEffect effect = Tab_MissionSceneEffectProvider.GetData(3);
+            Assert.Equal(new[] { 1.5f, -2.25f, 0.5f }, new[] { effect.PosX, effect.PosZ, effect.PosY });
+
+            string[] decimals = { "12.5", "-7.75", "90.5" };
+            DataProvider.IsDelayLoad = true;
+            Tab_WorldBossProvider.Load(string.Join("\t", Enumerable.Range(0, 83)
+                .Select(i => i >= 19 && i <= 21 ? decimals[i - 19] : i.ToString())));
+            DataProvider.IsDelayLoad = false;
+            Tab_WorldBoss boss = Tab_WorldBossProvider.GetData(0);
+            Assert.Equal(new[] { 12.5f, -7.75f, 90.5f }, new[] { boss.PosX, boss.PosZ, boss.FaceDir });
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+            DataProvider.IsDelayLoad = false;
+        }
     }
 
     [Fact]
