@@ -62,7 +62,7 @@ OpenServerDay = int.Parse(words[17]);
         }
         public int GetId()
         {
-            return (int)ID;
+            return ID;
         }
         /// <summary>
         /// Init reparses every column except ID; calling it twice would append a second set of

@@ -43,7 +43,7 @@ Notification = words[8];
         }
         public int GetId()
         {
-            return (int)ID;
+            return ID;
         }
         /// <summary>
         /// Init skips column 0 because Load already set ID from it.

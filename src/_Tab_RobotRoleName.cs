@@ -52,7 +52,7 @@ PostSymbolNum = int.Parse(words[12]);
         }
         public int GetId()
         {
-            return (int)Id;
+            return Id;
         }
         /// <summary>
         /// Init parses everything but Id and then discards the row, so it only works once.

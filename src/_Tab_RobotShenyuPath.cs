@@ -35,7 +35,7 @@ PositionZList.Add(float.Parse(words[4], CultureInfo.InvariantCulture));
         }
         public int GetId()
         {
-            return (int)ID;
+            return ID;
         }
         /// <summary>
         /// Lists are appended to rather than replaced, so a repeated Init would add duplicate

@@ -44,7 +44,7 @@ ExistTime = int.Parse(words[8]);
         }
         public int GetId()
         {
-            return (int)Id;
+            return Id;
         }
         /// <summary>
         /// Every field after Id is read again from the kept row, which is then cleared.

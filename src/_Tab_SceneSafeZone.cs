@@ -36,7 +36,7 @@ Radius = float.Parse(words[4], CultureInfo.InvariantCulture);
         }
         public int GetId()
         {
-            return (int)Id;
+            return Id;
         }
         /// <summary>
         /// Init may only run while the row is still kept, because it clears the row at the end.

@@ -77,7 +77,7 @@ ShenYuOpen = int.Parse(words[24]);
         }
         public int GetId()
         {
-            return (int)WorldId;
+            return WorldId;
         }
         /// <summary>
         /// Init parses columns 1 to 24 and then discards the row, so in delay-load mode no field

@@ -62,7 +62,7 @@ RoleBaseIdList.Add(int.Parse(words[30]));
         }
         public int GetId()
         {
-            return (int)ID;
+            return ID;
         }
         /// <summary>
         /// Init appends to the list, so calling it again would grow it to 60 entries.
