@@ -36,27 +36,27 @@ namespace Shark
                 return;
             }
 
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(newDes[0]);
-            Name = newDes[1];
-            ClassID = int.Parse(newDes[2]);
-            LogicType = int.Parse(newDes[3]);
-            Goal = int.Parse(newDes[4]);
+            ID = int.Parse(fields[0]);
+            Name = fields[1];
+            ClassID = int.Parse(fields[2]);
+            LogicType = int.Parse(fields[3]);
+            Goal = int.Parse(fields[4]);
             // Columns 5 to 7 fill three parameter slots, even when a slot is unused in the sheet.
-            ParamList.Add(int.Parse(newDes[5]));
-            ParamList.Add(int.Parse(newDes[6]));
-            ParamList.Add(int.Parse(newDes[7]));
+            ParamList.Add(int.Parse(fields[5]));
+            ParamList.Add(int.Parse(fields[6]));
+            ParamList.Add(int.Parse(fields[7]));
             // Reward columns alternate ID then count, so BonusIDList[i] pairs with
             // BonusNumList[i]; four pairs come from columns 8 to 15.
-            BonusIDList.Add(int.Parse(newDes[8]));
-            BonusNumList.Add(int.Parse(newDes[9]));
-            BonusIDList.Add(int.Parse(newDes[10]));
-            BonusNumList.Add(int.Parse(newDes[11]));
-            BonusIDList.Add(int.Parse(newDes[12]));
-            BonusNumList.Add(int.Parse(newDes[13]));
-            BonusIDList.Add(int.Parse(newDes[14]));
-            BonusNumList.Add(int.Parse(newDes[15]));
+            BonusIDList.Add(int.Parse(fields[8]));
+            BonusNumList.Add(int.Parse(fields[9]));
+            BonusIDList.Add(int.Parse(fields[10]));
+            BonusNumList.Add(int.Parse(fields[11]));
+            BonusIDList.Add(int.Parse(fields[12]));
+            BonusNumList.Add(int.Parse(fields[13]));
+            BonusIDList.Add(int.Parse(fields[14]));
+            BonusNumList.Add(int.Parse(fields[15]));
 
             mIsInit = true;
         }
@@ -73,23 +73,23 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            Name = newDes[1];
-            ClassID = int.Parse(newDes[2]);
-            LogicType = int.Parse(newDes[3]);
-            Goal = int.Parse(newDes[4]);
-            ParamList.Add(int.Parse(newDes[5]));
-            ParamList.Add(int.Parse(newDes[6]));
-            ParamList.Add(int.Parse(newDes[7]));
-            BonusIDList.Add(int.Parse(newDes[8]));
-            BonusNumList.Add(int.Parse(newDes[9]));
-            BonusIDList.Add(int.Parse(newDes[10]));
-            BonusNumList.Add(int.Parse(newDes[11]));
-            BonusIDList.Add(int.Parse(newDes[12]));
-            BonusNumList.Add(int.Parse(newDes[13]));
-            BonusIDList.Add(int.Parse(newDes[14]));
-            BonusNumList.Add(int.Parse(newDes[15]));
+            Name = fields[1];
+            ClassID = int.Parse(fields[2]);
+            LogicType = int.Parse(fields[3]);
+            Goal = int.Parse(fields[4]);
+            ParamList.Add(int.Parse(fields[5]));
+            ParamList.Add(int.Parse(fields[6]));
+            ParamList.Add(int.Parse(fields[7]));
+            BonusIDList.Add(int.Parse(fields[8]));
+            BonusNumList.Add(int.Parse(fields[9]));
+            BonusIDList.Add(int.Parse(fields[10]));
+            BonusNumList.Add(int.Parse(fields[11]));
+            BonusIDList.Add(int.Parse(fields[12]));
+            BonusNumList.Add(int.Parse(fields[13]));
+            BonusIDList.Add(int.Parse(fields[14]));
+            BonusNumList.Add(int.Parse(fields[15]));
 
             mIsInit = true;
             // Releases the stored row once parsed.

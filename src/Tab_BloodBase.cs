@@ -29,13 +29,13 @@ namespace Shark
                 return;
             }
 
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(newDes[0]);
-            Exp = int.Parse(newDes[1]);
-            Attack = int.Parse(newDes[2]);
-            Defence = int.Parse(newDes[3]);
-            HP = int.Parse(newDes[4]);
+            ID = int.Parse(fields[0]);
+            Exp = int.Parse(fields[1]);
+            Attack = int.Parse(fields[2]);
+            Defence = int.Parse(fields[3]);
+            HP = int.Parse(fields[4]);
 
             mIsInit = true;
         }
@@ -51,12 +51,12 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            Exp = int.Parse(newDes[1]);
-            Attack = int.Parse(newDes[2]);
-            Defence = int.Parse(newDes[3]);
-            HP = int.Parse(newDes[4]);
+            Exp = int.Parse(fields[1]);
+            Attack = int.Parse(fields[2]);
+            Defence = int.Parse(fields[3]);
+            HP = int.Parse(fields[4]);
 
             mIsInit = true;
             dataRow = string.Empty;

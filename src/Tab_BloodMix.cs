@@ -35,39 +35,39 @@ namespace Shark
                 return;
             }
 
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(newDes[0]);
-            Name = newDes[1];
-            CostItemID = int.Parse(newDes[2]);
-            CostItemCount = int.Parse(newDes[3]);
+            ID = int.Parse(fields[0]);
+            Name = fields[1];
+            CostItemID = int.Parse(fields[2]);
+            CostItemCount = int.Parse(fields[3]);
             // Columns 4 to 8 always give five passive skill slots, zeros included.
-            PassiveSkillList.Add(int.Parse(newDes[4]));
-            PassiveSkillList.Add(int.Parse(newDes[5]));
-            PassiveSkillList.Add(int.Parse(newDes[6]));
-            PassiveSkillList.Add(int.Parse(newDes[7]));
-            PassiveSkillList.Add(int.Parse(newDes[8]));
+            PassiveSkillList.Add(int.Parse(fields[4]));
+            PassiveSkillList.Add(int.Parse(fields[5]));
+            PassiveSkillList.Add(int.Parse(fields[6]));
+            PassiveSkillList.Add(int.Parse(fields[7]));
+            PassiveSkillList.Add(int.Parse(fields[8]));
             // Level-up conditions alternate type then value over columns 9 to 12, so index i in
             // both lists describes one condition.
-            LevelUpConditionTypeList.Add(int.Parse(newDes[9]));
-            LevelUpConditionValueList.Add(int.Parse(newDes[10]));
-            LevelUpConditionTypeList.Add(int.Parse(newDes[11]));
-            LevelUpConditionValueList.Add(int.Parse(newDes[12]));
+            LevelUpConditionTypeList.Add(int.Parse(fields[9]));
+            LevelUpConditionValueList.Add(int.Parse(fields[10]));
+            LevelUpConditionTypeList.Add(int.Parse(fields[11]));
+            LevelUpConditionValueList.Add(int.Parse(fields[12]));
             // BloodPossessedId sits between the list groups at column 13; moving a column shifts
             // every later index.
-            BloodPossessedId = int.Parse(newDes[13]);
+            BloodPossessedId = int.Parse(fields[13]);
             // Columns 14 to 18 give five impact slots and columns 19 to 22 give four fake object
             // slots.
-            ImpactList.Add(int.Parse(newDes[14]));
-            ImpactList.Add(int.Parse(newDes[15]));
-            ImpactList.Add(int.Parse(newDes[16]));
-            ImpactList.Add(int.Parse(newDes[17]));
-            ImpactList.Add(int.Parse(newDes[18]));
-            FakeobjIdList.Add(int.Parse(newDes[19]));
-            FakeobjIdList.Add(int.Parse(newDes[20]));
-            FakeobjIdList.Add(int.Parse(newDes[21]));
-            FakeobjIdList.Add(int.Parse(newDes[22]));
-            NameIconId = int.Parse(newDes[23]);
+            ImpactList.Add(int.Parse(fields[14]));
+            ImpactList.Add(int.Parse(fields[15]));
+            ImpactList.Add(int.Parse(fields[16]));
+            ImpactList.Add(int.Parse(fields[17]));
+            ImpactList.Add(int.Parse(fields[18]));
+            FakeobjIdList.Add(int.Parse(fields[19]));
+            FakeobjIdList.Add(int.Parse(fields[20]));
+            FakeobjIdList.Add(int.Parse(fields[21]));
+            FakeobjIdList.Add(int.Parse(fields[22]));
+            NameIconId = int.Parse(fields[23]);
 
             mIsInit = true;
         }
@@ -84,31 +84,31 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            Name = newDes[1];
-            CostItemID = int.Parse(newDes[2]);
-            CostItemCount = int.Parse(newDes[3]);
-            PassiveSkillList.Add(int.Parse(newDes[4]));
-            PassiveSkillList.Add(int.Parse(newDes[5]));
-            PassiveSkillList.Add(int.Parse(newDes[6]));
-            PassiveSkillList.Add(int.Parse(newDes[7]));
-            PassiveSkillList.Add(int.Parse(newDes[8]));
-            LevelUpConditionTypeList.Add(int.Parse(newDes[9]));
-            LevelUpConditionValueList.Add(int.Parse(newDes[10]));
-            LevelUpConditionTypeList.Add(int.Parse(newDes[11]));
-            LevelUpConditionValueList.Add(int.Parse(newDes[12]));
-            BloodPossessedId = int.Parse(newDes[13]);
-            ImpactList.Add(int.Parse(newDes[14]));
-            ImpactList.Add(int.Parse(newDes[15]));
-            ImpactList.Add(int.Parse(newDes[16]));
-            ImpactList.Add(int.Parse(newDes[17]));
-            ImpactList.Add(int.Parse(newDes[18]));
-            FakeobjIdList.Add(int.Parse(newDes[19]));
-            FakeobjIdList.Add(int.Parse(newDes[20]));
-            FakeobjIdList.Add(int.Parse(newDes[21]));
-            FakeobjIdList.Add(int.Parse(newDes[22]));
-            NameIconId = int.Parse(newDes[23]);
+            Name = fields[1];
+            CostItemID = int.Parse(fields[2]);
+            CostItemCount = int.Parse(fields[3]);
+            PassiveSkillList.Add(int.Parse(fields[4]));
+            PassiveSkillList.Add(int.Parse(fields[5]));
+            PassiveSkillList.Add(int.Parse(fields[6]));
+            PassiveSkillList.Add(int.Parse(fields[7]));
+            PassiveSkillList.Add(int.Parse(fields[8]));
+            LevelUpConditionTypeList.Add(int.Parse(fields[9]));
+            LevelUpConditionValueList.Add(int.Parse(fields[10]));
+            LevelUpConditionTypeList.Add(int.Parse(fields[11]));
+            LevelUpConditionValueList.Add(int.Parse(fields[12]));
+            BloodPossessedId = int.Parse(fields[13]);
+            ImpactList.Add(int.Parse(fields[14]));
+            ImpactList.Add(int.Parse(fields[15]));
+            ImpactList.Add(int.Parse(fields[16]));
+            ImpactList.Add(int.Parse(fields[17]));
+            ImpactList.Add(int.Parse(fields[18]));
+            FakeobjIdList.Add(int.Parse(fields[19]));
+            FakeobjIdList.Add(int.Parse(fields[20]));
+            FakeobjIdList.Add(int.Parse(fields[21]));
+            FakeobjIdList.Add(int.Parse(fields[22]));
+            NameIconId = int.Parse(fields[23]);
 
             mIsInit = true;
             dataRow = string.Empty;

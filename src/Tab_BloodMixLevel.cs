@@ -29,21 +29,21 @@ namespace Shark
                 return;
             }
 
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(newDes[0]);
-            CostItemID = int.Parse(newDes[1]);
-            CostItemCount = int.Parse(newDes[2]);
+            ID = int.Parse(fields[0]);
+            CostItemID = int.Parse(fields[1]);
+            CostItemCount = int.Parse(fields[2]);
             // Attributes alternate ID then value over columns 3 to 10, so AttrIdList[i] matches
             // AttrValueList[i].
-            AttrIdList.Add(int.Parse(newDes[3]));
-            AttrValueList.Add(int.Parse(newDes[4]));
-            AttrIdList.Add(int.Parse(newDes[5]));
-            AttrValueList.Add(int.Parse(newDes[6]));
-            AttrIdList.Add(int.Parse(newDes[7]));
-            AttrValueList.Add(int.Parse(newDes[8]));
-            AttrIdList.Add(int.Parse(newDes[9]));
-            AttrValueList.Add(int.Parse(newDes[10]));
+            AttrIdList.Add(int.Parse(fields[3]));
+            AttrValueList.Add(int.Parse(fields[4]));
+            AttrIdList.Add(int.Parse(fields[5]));
+            AttrValueList.Add(int.Parse(fields[6]));
+            AttrIdList.Add(int.Parse(fields[7]));
+            AttrValueList.Add(int.Parse(fields[8]));
+            AttrIdList.Add(int.Parse(fields[9]));
+            AttrValueList.Add(int.Parse(fields[10]));
 
             mIsInit = true;
         }
@@ -59,18 +59,18 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            CostItemID = int.Parse(newDes[1]);
-            CostItemCount = int.Parse(newDes[2]);
-            AttrIdList.Add(int.Parse(newDes[3]));
-            AttrValueList.Add(int.Parse(newDes[4]));
-            AttrIdList.Add(int.Parse(newDes[5]));
-            AttrValueList.Add(int.Parse(newDes[6]));
-            AttrIdList.Add(int.Parse(newDes[7]));
-            AttrValueList.Add(int.Parse(newDes[8]));
-            AttrIdList.Add(int.Parse(newDes[9]));
-            AttrValueList.Add(int.Parse(newDes[10]));
+            CostItemID = int.Parse(fields[1]);
+            CostItemCount = int.Parse(fields[2]);
+            AttrIdList.Add(int.Parse(fields[3]));
+            AttrValueList.Add(int.Parse(fields[4]));
+            AttrIdList.Add(int.Parse(fields[5]));
+            AttrValueList.Add(int.Parse(fields[6]));
+            AttrIdList.Add(int.Parse(fields[7]));
+            AttrValueList.Add(int.Parse(fields[8]));
+            AttrIdList.Add(int.Parse(fields[9]));
+            AttrValueList.Add(int.Parse(fields[10]));
 
             mIsInit = true;
             dataRow = string.Empty;

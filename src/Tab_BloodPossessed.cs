@@ -32,34 +32,34 @@ namespace Shark
                 return;
             }
 
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(newDes[0]);
-            CoolDownTimeID = int.Parse(newDes[1]);
-            DurationTime = int.Parse(newDes[2]);
-            AdvancedLevel = int.Parse(newDes[3]);
+            ID = int.Parse(fields[0]);
+            CoolDownTimeID = int.Parse(fields[1]);
+            DurationTime = int.Parse(fields[2]);
+            AdvancedLevel = int.Parse(fields[3]);
             // Five attribute pairs over columns 4 to 13, alternating type then value;
             // AttrTypeList[i] belongs with AttrList[i].
-            AttrTypeList.Add(int.Parse(newDes[4]));
-            AttrList.Add(int.Parse(newDes[5]));
-            AttrTypeList.Add(int.Parse(newDes[6]));
-            AttrList.Add(int.Parse(newDes[7]));
-            AttrTypeList.Add(int.Parse(newDes[8]));
-            AttrList.Add(int.Parse(newDes[9]));
-            AttrTypeList.Add(int.Parse(newDes[10]));
-            AttrList.Add(int.Parse(newDes[11]));
-            AttrTypeList.Add(int.Parse(newDes[12]));
-            AttrList.Add(int.Parse(newDes[13]));
+            AttrTypeList.Add(int.Parse(fields[4]));
+            AttrList.Add(int.Parse(fields[5]));
+            AttrTypeList.Add(int.Parse(fields[6]));
+            AttrList.Add(int.Parse(fields[7]));
+            AttrTypeList.Add(int.Parse(fields[8]));
+            AttrList.Add(int.Parse(fields[9]));
+            AttrTypeList.Add(int.Parse(fields[10]));
+            AttrList.Add(int.Parse(fields[11]));
+            AttrTypeList.Add(int.Parse(fields[12]));
+            AttrList.Add(int.Parse(fields[13]));
             // Columns 14 to 17 give four impact IDs and columns 18 to 21 give four job model IDs,
             // in sheet order.
-            ImpactIDList.Add(int.Parse(newDes[14]));
-            ImpactIDList.Add(int.Parse(newDes[15]));
-            ImpactIDList.Add(int.Parse(newDes[16]));
-            ImpactIDList.Add(int.Parse(newDes[17]));
-            JobModelIDList.Add(int.Parse(newDes[18]));
-            JobModelIDList.Add(int.Parse(newDes[19]));
-            JobModelIDList.Add(int.Parse(newDes[20]));
-            JobModelIDList.Add(int.Parse(newDes[21]));
+            ImpactIDList.Add(int.Parse(fields[14]));
+            ImpactIDList.Add(int.Parse(fields[15]));
+            ImpactIDList.Add(int.Parse(fields[16]));
+            ImpactIDList.Add(int.Parse(fields[17]));
+            JobModelIDList.Add(int.Parse(fields[18]));
+            JobModelIDList.Add(int.Parse(fields[19]));
+            JobModelIDList.Add(int.Parse(fields[20]));
+            JobModelIDList.Add(int.Parse(fields[21]));
 
             mIsInit = true;
         }
@@ -75,29 +75,29 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            CoolDownTimeID = int.Parse(newDes[1]);
-            DurationTime = int.Parse(newDes[2]);
-            AdvancedLevel = int.Parse(newDes[3]);
-            AttrTypeList.Add(int.Parse(newDes[4]));
-            AttrList.Add(int.Parse(newDes[5]));
-            AttrTypeList.Add(int.Parse(newDes[6]));
-            AttrList.Add(int.Parse(newDes[7]));
-            AttrTypeList.Add(int.Parse(newDes[8]));
-            AttrList.Add(int.Parse(newDes[9]));
-            AttrTypeList.Add(int.Parse(newDes[10]));
-            AttrList.Add(int.Parse(newDes[11]));
-            AttrTypeList.Add(int.Parse(newDes[12]));
-            AttrList.Add(int.Parse(newDes[13]));
-            ImpactIDList.Add(int.Parse(newDes[14]));
-            ImpactIDList.Add(int.Parse(newDes[15]));
-            ImpactIDList.Add(int.Parse(newDes[16]));
-            ImpactIDList.Add(int.Parse(newDes[17]));
-            JobModelIDList.Add(int.Parse(newDes[18]));
-            JobModelIDList.Add(int.Parse(newDes[19]));
-            JobModelIDList.Add(int.Parse(newDes[20]));
-            JobModelIDList.Add(int.Parse(newDes[21]));
+            CoolDownTimeID = int.Parse(fields[1]);
+            DurationTime = int.Parse(fields[2]);
+            AdvancedLevel = int.Parse(fields[3]);
+            AttrTypeList.Add(int.Parse(fields[4]));
+            AttrList.Add(int.Parse(fields[5]));
+            AttrTypeList.Add(int.Parse(fields[6]));
+            AttrList.Add(int.Parse(fields[7]));
+            AttrTypeList.Add(int.Parse(fields[8]));
+            AttrList.Add(int.Parse(fields[9]));
+            AttrTypeList.Add(int.Parse(fields[10]));
+            AttrList.Add(int.Parse(fields[11]));
+            AttrTypeList.Add(int.Parse(fields[12]));
+            AttrList.Add(int.Parse(fields[13]));
+            ImpactIDList.Add(int.Parse(fields[14]));
+            ImpactIDList.Add(int.Parse(fields[15]));
+            ImpactIDList.Add(int.Parse(fields[16]));
+            ImpactIDList.Add(int.Parse(fields[17]));
+            JobModelIDList.Add(int.Parse(fields[18]));
+            JobModelIDList.Add(int.Parse(fields[19]));
+            JobModelIDList.Add(int.Parse(fields[20]));
+            JobModelIDList.Add(int.Parse(fields[21]));
 
             mIsInit = true;
             dataRow = string.Empty;

@@ -37,29 +37,29 @@ namespace Shark
                 return;
             }
 
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(newDes[0]);
-            CharModelID = int.Parse(newDes[1]);
-            EffectID = int.Parse(newDes[2]);
+            ID = int.Parse(fields[0]);
+            CharModelID = int.Parse(fields[1]);
+            EffectID = int.Parse(fields[2]);
             // Columns 3 to 8 always fill six skill slots.
-            SkillIDList.Add(int.Parse(newDes[3]));
-            SkillIDList.Add(int.Parse(newDes[4]));
-            SkillIDList.Add(int.Parse(newDes[5]));
-            SkillIDList.Add(int.Parse(newDes[6]));
-            SkillIDList.Add(int.Parse(newDes[7]));
-            SkillIDList.Add(int.Parse(newDes[8]));
-            AnimID = int.Parse(newDes[9]);
-            EndEffectID = int.Parse(newDes[10]);
+            SkillIDList.Add(int.Parse(fields[3]));
+            SkillIDList.Add(int.Parse(fields[4]));
+            SkillIDList.Add(int.Parse(fields[5]));
+            SkillIDList.Add(int.Parse(fields[6]));
+            SkillIDList.Add(int.Parse(fields[7]));
+            SkillIDList.Add(int.Parse(fields[8]));
+            AnimID = int.Parse(fields[9]);
+            EndEffectID = int.Parse(fields[10]);
             // Camera values use float.Parse with the invariant culture, so the sheet writes decimals
             // with a point on any machine.
-            CameraOffsetX = float.Parse(newDes[11], CultureInfo.InvariantCulture);
-            CameraOffsetY = float.Parse(newDes[12], CultureInfo.InvariantCulture);
-            CameraOffsetZ = float.Parse(newDes[13], CultureInfo.InvariantCulture);
-            CameraRotateX = float.Parse(newDes[14], CultureInfo.InvariantCulture);
-            CameraRotateY = float.Parse(newDes[15], CultureInfo.InvariantCulture);
-            CameraRotateZ = float.Parse(newDes[16], CultureInfo.InvariantCulture);
-            CameraDistance = float.Parse(newDes[17], CultureInfo.InvariantCulture);
+            CameraOffsetX = float.Parse(fields[11], CultureInfo.InvariantCulture);
+            CameraOffsetY = float.Parse(fields[12], CultureInfo.InvariantCulture);
+            CameraOffsetZ = float.Parse(fields[13], CultureInfo.InvariantCulture);
+            CameraRotateX = float.Parse(fields[14], CultureInfo.InvariantCulture);
+            CameraRotateY = float.Parse(fields[15], CultureInfo.InvariantCulture);
+            CameraRotateZ = float.Parse(fields[16], CultureInfo.InvariantCulture);
+            CameraDistance = float.Parse(fields[17], CultureInfo.InvariantCulture);
 
             mIsInit = true;
         }
@@ -75,25 +75,25 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            CharModelID = int.Parse(newDes[1]);
-            EffectID = int.Parse(newDes[2]);
-            SkillIDList.Add(int.Parse(newDes[3]));
-            SkillIDList.Add(int.Parse(newDes[4]));
-            SkillIDList.Add(int.Parse(newDes[5]));
-            SkillIDList.Add(int.Parse(newDes[6]));
-            SkillIDList.Add(int.Parse(newDes[7]));
-            SkillIDList.Add(int.Parse(newDes[8]));
-            AnimID = int.Parse(newDes[9]);
-            EndEffectID = int.Parse(newDes[10]);
-            CameraOffsetX = float.Parse(newDes[11], CultureInfo.InvariantCulture);
-            CameraOffsetY = float.Parse(newDes[12], CultureInfo.InvariantCulture);
-            CameraOffsetZ = float.Parse(newDes[13], CultureInfo.InvariantCulture);
-            CameraRotateX = float.Parse(newDes[14], CultureInfo.InvariantCulture);
-            CameraRotateY = float.Parse(newDes[15], CultureInfo.InvariantCulture);
-            CameraRotateZ = float.Parse(newDes[16], CultureInfo.InvariantCulture);
-            CameraDistance = float.Parse(newDes[17], CultureInfo.InvariantCulture);
+            CharModelID = int.Parse(fields[1]);
+            EffectID = int.Parse(fields[2]);
+            SkillIDList.Add(int.Parse(fields[3]));
+            SkillIDList.Add(int.Parse(fields[4]));
+            SkillIDList.Add(int.Parse(fields[5]));
+            SkillIDList.Add(int.Parse(fields[6]));
+            SkillIDList.Add(int.Parse(fields[7]));
+            SkillIDList.Add(int.Parse(fields[8]));
+            AnimID = int.Parse(fields[9]);
+            EndEffectID = int.Parse(fields[10]);
+            CameraOffsetX = float.Parse(fields[11], CultureInfo.InvariantCulture);
+            CameraOffsetY = float.Parse(fields[12], CultureInfo.InvariantCulture);
+            CameraOffsetZ = float.Parse(fields[13], CultureInfo.InvariantCulture);
+            CameraRotateX = float.Parse(fields[14], CultureInfo.InvariantCulture);
+            CameraRotateY = float.Parse(fields[15], CultureInfo.InvariantCulture);
+            CameraRotateZ = float.Parse(fields[16], CultureInfo.InvariantCulture);
+            CameraDistance = float.Parse(fields[17], CultureInfo.InvariantCulture);
 
             mIsInit = true;
             dataRow = string.Empty;

@@ -31,37 +31,37 @@ namespace Shark
                 return;
             }
 
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(newDes[0]);
+            ID = int.Parse(fields[0]);
             // Ten reward pairs over columns 1 to 20, alternating item ID then count; pair k uses
             // columns 2k+1 and 2k+2, so pair 0 is columns 1 and 2 and pair 9 is columns 19 and 20.
-            ItemIdList.Add(int.Parse(newDes[1]));
-            ItemCountList.Add(int.Parse(newDes[2]));
-            ItemIdList.Add(int.Parse(newDes[3]));
-            ItemCountList.Add(int.Parse(newDes[4]));
-            ItemIdList.Add(int.Parse(newDes[5]));
-            ItemCountList.Add(int.Parse(newDes[6]));
-            ItemIdList.Add(int.Parse(newDes[7]));
-            ItemCountList.Add(int.Parse(newDes[8]));
-            ItemIdList.Add(int.Parse(newDes[9]));
-            ItemCountList.Add(int.Parse(newDes[10]));
-            ItemIdList.Add(int.Parse(newDes[11]));
-            ItemCountList.Add(int.Parse(newDes[12]));
-            ItemIdList.Add(int.Parse(newDes[13]));
-            ItemCountList.Add(int.Parse(newDes[14]));
-            ItemIdList.Add(int.Parse(newDes[15]));
-            ItemCountList.Add(int.Parse(newDes[16]));
-            ItemIdList.Add(int.Parse(newDes[17]));
-            ItemCountList.Add(int.Parse(newDes[18]));
-            ItemIdList.Add(int.Parse(newDes[19]));
-            ItemCountList.Add(int.Parse(newDes[20]));
+            ItemIdList.Add(int.Parse(fields[1]));
+            ItemCountList.Add(int.Parse(fields[2]));
+            ItemIdList.Add(int.Parse(fields[3]));
+            ItemCountList.Add(int.Parse(fields[4]));
+            ItemIdList.Add(int.Parse(fields[5]));
+            ItemCountList.Add(int.Parse(fields[6]));
+            ItemIdList.Add(int.Parse(fields[7]));
+            ItemCountList.Add(int.Parse(fields[8]));
+            ItemIdList.Add(int.Parse(fields[9]));
+            ItemCountList.Add(int.Parse(fields[10]));
+            ItemIdList.Add(int.Parse(fields[11]));
+            ItemCountList.Add(int.Parse(fields[12]));
+            ItemIdList.Add(int.Parse(fields[13]));
+            ItemCountList.Add(int.Parse(fields[14]));
+            ItemIdList.Add(int.Parse(fields[15]));
+            ItemCountList.Add(int.Parse(fields[16]));
+            ItemIdList.Add(int.Parse(fields[17]));
+            ItemCountList.Add(int.Parse(fields[18]));
+            ItemIdList.Add(int.Parse(fields[19]));
+            ItemCountList.Add(int.Parse(fields[20]));
             // The four drop box IDs follow the pairs at columns 21 to 24; adding a pair moves all
             // of them.
-            DelHpDropBoxId = int.Parse(newDes[21]);
-            BigBossDieDropBoxId = int.Parse(newDes[22]);
-            NormalBossDieDropBoxId = int.Parse(newDes[23]);
-            SmallBossDieDropBoxId = int.Parse(newDes[24]);
+            DelHpDropBoxId = int.Parse(fields[21]);
+            BigBossDieDropBoxId = int.Parse(fields[22]);
+            NormalBossDieDropBoxId = int.Parse(fields[23]);
+            SmallBossDieDropBoxId = int.Parse(fields[24]);
 
             mIsInit = true;
         }
@@ -78,32 +78,32 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ItemIdList.Add(int.Parse(newDes[1]));
-            ItemCountList.Add(int.Parse(newDes[2]));
-            ItemIdList.Add(int.Parse(newDes[3]));
-            ItemCountList.Add(int.Parse(newDes[4]));
-            ItemIdList.Add(int.Parse(newDes[5]));
-            ItemCountList.Add(int.Parse(newDes[6]));
-            ItemIdList.Add(int.Parse(newDes[7]));
-            ItemCountList.Add(int.Parse(newDes[8]));
-            ItemIdList.Add(int.Parse(newDes[9]));
-            ItemCountList.Add(int.Parse(newDes[10]));
-            ItemIdList.Add(int.Parse(newDes[11]));
-            ItemCountList.Add(int.Parse(newDes[12]));
-            ItemIdList.Add(int.Parse(newDes[13]));
-            ItemCountList.Add(int.Parse(newDes[14]));
-            ItemIdList.Add(int.Parse(newDes[15]));
-            ItemCountList.Add(int.Parse(newDes[16]));
-            ItemIdList.Add(int.Parse(newDes[17]));
-            ItemCountList.Add(int.Parse(newDes[18]));
-            ItemIdList.Add(int.Parse(newDes[19]));
-            ItemCountList.Add(int.Parse(newDes[20]));
-            DelHpDropBoxId = int.Parse(newDes[21]);
-            BigBossDieDropBoxId = int.Parse(newDes[22]);
-            NormalBossDieDropBoxId = int.Parse(newDes[23]);
-            SmallBossDieDropBoxId = int.Parse(newDes[24]);
+            ItemIdList.Add(int.Parse(fields[1]));
+            ItemCountList.Add(int.Parse(fields[2]));
+            ItemIdList.Add(int.Parse(fields[3]));
+            ItemCountList.Add(int.Parse(fields[4]));
+            ItemIdList.Add(int.Parse(fields[5]));
+            ItemCountList.Add(int.Parse(fields[6]));
+            ItemIdList.Add(int.Parse(fields[7]));
+            ItemCountList.Add(int.Parse(fields[8]));
+            ItemIdList.Add(int.Parse(fields[9]));
+            ItemCountList.Add(int.Parse(fields[10]));
+            ItemIdList.Add(int.Parse(fields[11]));
+            ItemCountList.Add(int.Parse(fields[12]));
+            ItemIdList.Add(int.Parse(fields[13]));
+            ItemCountList.Add(int.Parse(fields[14]));
+            ItemIdList.Add(int.Parse(fields[15]));
+            ItemCountList.Add(int.Parse(fields[16]));
+            ItemIdList.Add(int.Parse(fields[17]));
+            ItemCountList.Add(int.Parse(fields[18]));
+            ItemIdList.Add(int.Parse(fields[19]));
+            ItemCountList.Add(int.Parse(fields[20]));
+            DelHpDropBoxId = int.Parse(fields[21]);
+            BigBossDieDropBoxId = int.Parse(fields[22]);
+            NormalBossDieDropBoxId = int.Parse(fields[23]);
+            SmallBossDieDropBoxId = int.Parse(fields[24]);
 
             mIsInit = true;
             dataRow = string.Empty;

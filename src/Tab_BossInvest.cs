@@ -30,16 +30,16 @@ namespace Shark
                 return;
             }
 
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(newDes[0]);
-            Name = newDes[1];
-            MoneyType = int.Parse(newDes[2]);
-            MoneyNum = int.Parse(newDes[3]);
-            StrId = int.Parse(newDes[4]);
-            AchievementBaseId = int.Parse(newDes[5]);
-            ExtraReward = int.Parse(newDes[6]);
-            this.ShowItem = int.Parse(newDes[7]);
+            ID = int.Parse(fields[0]);
+            Name = fields[1];
+            MoneyType = int.Parse(fields[2]);
+            MoneyNum = int.Parse(fields[3]);
+            StrId = int.Parse(fields[4]);
+            AchievementBaseId = int.Parse(fields[5]);
+            ExtraReward = int.Parse(fields[6]);
+            this.ShowItem = int.Parse(fields[7]);
 
             mIsInit = true;
         }
@@ -55,15 +55,15 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            Name = newDes[1];
-            MoneyType = int.Parse(newDes[2]);
-            MoneyNum = int.Parse(newDes[3]);
-            StrId = int.Parse(newDes[4]);
-            AchievementBaseId = int.Parse(newDes[5]);
-            ExtraReward = int.Parse(newDes[6]);
-            this.ShowItem = int.Parse(newDes[7]);
+            Name = fields[1];
+            MoneyType = int.Parse(fields[2]);
+            MoneyNum = int.Parse(fields[3]);
+            StrId = int.Parse(fields[4]);
+            AchievementBaseId = int.Parse(fields[5]);
+            ExtraReward = int.Parse(fields[6]);
+            this.ShowItem = int.Parse(fields[7]);
 
             mIsInit = true;
             dataRow = string.Empty;

@@ -26,12 +26,12 @@ namespace Shark
                 return;
             }
 
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(newDes[0]);
-            MoneyNum = int.Parse(newDes[1]);
-            MoneyConsum = int.Parse(newDes[2]);
-            Type = int.Parse(newDes[3]);
+            ID = int.Parse(fields[0]);
+            MoneyNum = int.Parse(fields[1]);
+            MoneyConsum = int.Parse(fields[2]);
+            Type = int.Parse(fields[3]);
 
             mIsInit = true;
         }
@@ -47,11 +47,11 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            MoneyNum = int.Parse(newDes[1]);
-            MoneyConsum = int.Parse(newDes[2]);
-            Type = int.Parse(newDes[3]);
+            MoneyNum = int.Parse(fields[1]);
+            MoneyConsum = int.Parse(fields[2]);
+            Type = int.Parse(fields[3]);
 
             mIsInit = true;
             dataRow = string.Empty;

@@ -26,12 +26,12 @@ namespace Shark
                 return;
             }
 
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            Id = int.Parse(newDes[0]);
-            ActiveLimit = int.Parse(newDes[1]);
-            DropBox = int.Parse(newDes[2]);
-            CardSpriteName = newDes[3];
+            Id = int.Parse(fields[0]);
+            ActiveLimit = int.Parse(fields[1]);
+            DropBox = int.Parse(fields[2]);
+            CardSpriteName = fields[3];
 
             mIsInit = true;
         }
@@ -47,11 +47,11 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] newDes = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ActiveLimit = int.Parse(newDes[1]);
-            DropBox = int.Parse(newDes[2]);
-            CardSpriteName = newDes[3];
+            ActiveLimit = int.Parse(fields[1]);
+            DropBox = int.Parse(fields[2]);
+            CardSpriteName = fields[3];
 
             mIsInit = true;
             dataRow = string.Empty;

@@ -40,13 +40,13 @@ namespace Shark
 
             // Item lists, counts and probabilities stay unparsed strings here, so a malformed cell
             // does not fail at load time.
-            string[] item = dataRow.Split('\t');
-            Id = int.Parse(item[0]);
-            rubbish2info = item[1];
-            Class = item[2];
-            ItemID = item[3];
-            ItemNum = item[4];
-            ItemProbability = item[5];
+            string[] fields = dataRow.Split('\t');
+            Id = int.Parse(fields[0]);
+            rubbish2info = fields[1];
+            Class = fields[2];
+            ItemID = fields[3];
+            ItemNum = fields[4];
+            ItemProbability = fields[5];
             mIsInit = true;
         }
 
@@ -59,12 +59,12 @@ namespace Shark
         {
             // Column 0 is skipped because Load already set the id. Clearing the row afterwards
             // releases the stored text.
-            string[] item = dataRow.Split('\t');
-            rubbish2info = item[1];
-            Class = item[2];
-            ItemID = item[3];
-            ItemNum = item[4];
-            ItemProbability = item[5];
+            string[] fields = dataRow.Split('\t');
+            rubbish2info = fields[1];
+            Class = fields[2];
+            ItemID = fields[3];
+            ItemNum = fields[4];
+            ItemProbability = fields[5];
             mIsInit = true;
             dataRow = string.Empty;
         }

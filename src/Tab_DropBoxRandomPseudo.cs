@@ -39,13 +39,13 @@ namespace Shark
                 return;
             }
 
-            string[] item = dataRow.Split('\t');
-            Id = int.Parse(item[0]);
-            rubbish2info = item[1];
-            MdId = int.Parse(item[2]);
-            TimeCycle = int.Parse(item[3]);
-            ResetType = int.Parse(item[4]);
-            Probability = item[5];
+            string[] fields = dataRow.Split('\t');
+            Id = int.Parse(fields[0]);
+            rubbish2info = fields[1];
+            MdId = int.Parse(fields[2]);
+            TimeCycle = int.Parse(fields[3]);
+            ResetType = int.Parse(fields[4]);
+            Probability = fields[5];
             mIsInit = true;
         }
 
@@ -58,12 +58,12 @@ namespace Shark
         {
             // The id column is skipped because it was read during Load. dataRow is emptied once it
             // has been consumed.
-            string[] item = dataRow.Split('\t');
-            rubbish2info = item[1];
-            MdId = int.Parse(item[2]);
-            TimeCycle = int.Parse(item[3]);
-            ResetType = int.Parse(item[4]);
-            Probability = item[5];
+            string[] fields = dataRow.Split('\t');
+            rubbish2info = fields[1];
+            MdId = int.Parse(fields[2]);
+            TimeCycle = int.Parse(fields[3]);
+            ResetType = int.Parse(fields[4]);
+            Probability = fields[5];
             mIsInit = true;
             dataRow = string.Empty;
         }

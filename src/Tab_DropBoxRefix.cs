@@ -28,10 +28,10 @@ namespace Shark
             }
 
             // All three columns must be integers. An empty cell makes int.Parse throw.
-            string[] item = dataRow.Split('\t');
-            Id = int.Parse(item[0]);
-            MaxCount = int.Parse(item[1]);
-            RefixDropBoxId = int.Parse(item[2]);
+            string[] fields = dataRow.Split('\t');
+            Id = int.Parse(fields[0]);
+            MaxCount = int.Parse(fields[1]);
+            RefixDropBoxId = int.Parse(fields[2]);
             mIsInit = true;
         }
 
@@ -44,9 +44,9 @@ namespace Shark
         {
             // The id was already parsed, so only columns 1 and 2 are read here. The kept row is
             // then cleared.
-            string[] item = dataRow.Split('\t');
-            MaxCount = int.Parse(item[1]);
-            RefixDropBoxId = int.Parse(item[2]);
+            string[] fields = dataRow.Split('\t');
+            MaxCount = int.Parse(fields[1]);
+            RefixDropBoxId = int.Parse(fields[2]);
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -27,16 +27,16 @@ namespace Shark
                 return;
             }
 
-            string[] item = dataRow.Split('\t');
-            Id = int.Parse(item[0]);
+            string[] fields = dataRow.Split('\t');
+            Id = int.Parse(fields[0]);
             // RateList keeps column order, so index 0 comes from column 1 and index 5 from column
             // 6.
-            RateList.Add(int.Parse(item[1]));
-            RateList.Add(int.Parse(item[2]));
-            RateList.Add(int.Parse(item[3]));
-            RateList.Add(int.Parse(item[4]));
-            RateList.Add(int.Parse(item[5]));
-            RateList.Add(int.Parse(item[6]));
+            RateList.Add(int.Parse(fields[1]));
+            RateList.Add(int.Parse(fields[2]));
+            RateList.Add(int.Parse(fields[3]));
+            RateList.Add(int.Parse(fields[4]));
+            RateList.Add(int.Parse(fields[5]));
+            RateList.Add(int.Parse(fields[6]));
             mIsInit = true;
         }
 
@@ -49,13 +49,13 @@ namespace Shark
         {
             // The id was read in Load, so only the six rate columns are appended here. The stored
             // row is then cleared.
-            string[] item = dataRow.Split('\t');
-            RateList.Add(int.Parse(item[1]));
-            RateList.Add(int.Parse(item[2]));
-            RateList.Add(int.Parse(item[3]));
-            RateList.Add(int.Parse(item[4]));
-            RateList.Add(int.Parse(item[5]));
-            RateList.Add(int.Parse(item[6]));
+            string[] fields = dataRow.Split('\t');
+            RateList.Add(int.Parse(fields[1]));
+            RateList.Add(int.Parse(fields[2]));
+            RateList.Add(int.Parse(fields[3]));
+            RateList.Add(int.Parse(fields[4]));
+            RateList.Add(int.Parse(fields[5]));
+            RateList.Add(int.Parse(fields[6]));
             mIsInit = true;
             dataRow = string.Empty;
         }

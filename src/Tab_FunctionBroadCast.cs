@@ -31,14 +31,14 @@ namespace Shark
                 return;
             }
 
-            string[] item = dataRow.Split('\t');
-            ID = int.Parse(item[0]);
-            FunctionBaseId = int.Parse(item[1]);
+            string[] fields = dataRow.Split('\t');
+            ID = int.Parse(fields[0]);
+            FunctionBaseId = int.Parse(fields[1]);
             // Both parameter columns are parsed as plain integers. Any non-numeric text in these
             // cells makes int.Parse throw.
-            BroadcastParam = int.Parse(item[2]);
-            BroadCastParamSec = int.Parse(item[3]);
-            BroadcastID = int.Parse(item[4]);
+            BroadcastParam = int.Parse(fields[2]);
+            BroadCastParamSec = int.Parse(fields[3]);
+            BroadcastID = int.Parse(fields[4]);
             mIsInit = true;
         }
 
@@ -50,11 +50,11 @@ namespace Shark
         void Init()
         {
             // Column 0 is skipped because ID was set in Load. dataRow is emptied once consumed.
-            string[] item = dataRow.Split('\t');
-            FunctionBaseId = int.Parse(item[1]);
-            BroadcastParam = int.Parse(item[2]);
-            BroadCastParamSec = int.Parse(item[3]);
-            BroadcastID = int.Parse(item[4]);
+            string[] fields = dataRow.Split('\t');
+            FunctionBaseId = int.Parse(fields[1]);
+            BroadcastParam = int.Parse(fields[2]);
+            BroadCastParamSec = int.Parse(fields[3]);
+            BroadcastID = int.Parse(fields[4]);
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -24,9 +24,9 @@ namespace Shark
                 return;
             }
 
-            string[] item = dataRow.Split('\t');
-            SceneID = int.Parse(item[0]);
-            Exp = int.Parse(item[1]);
+            string[] fields = dataRow.Split('\t');
+            SceneID = int.Parse(fields[0]);
+            Exp = int.Parse(fields[1]);
             mIsInit = true;
         }
 
@@ -39,8 +39,8 @@ namespace Shark
         {
             // Only Exp remains to parse, because SceneID was set in Load. The stored row is then
             // released.
-            string[] item = dataRow.Split('\t');
-            Exp = int.Parse(item[1]);
+            string[] fields = dataRow.Split('\t');
+            Exp = int.Parse(fields[1]);
             mIsInit = true;
             dataRow = string.Empty;
         }

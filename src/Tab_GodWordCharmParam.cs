@@ -25,9 +25,9 @@ namespace Shark
                 return;
             }
 
-            string[] item = dataRow.Split('\t');
-            Id = int.Parse(item[0]);
-            Value = int.Parse(item[1]);
+            string[] fields = dataRow.Split('\t');
+            Id = int.Parse(fields[0]);
+            Value = int.Parse(fields[1]);
             mIsInit = true;
         }
 
@@ -40,8 +40,8 @@ namespace Shark
         {
             // The slot id was set in Load, so only the value is parsed here. The row text is then
             // dropped.
-            string[] item = dataRow.Split('\t');
-            Value = int.Parse(item[1]);
+            string[] fields = dataRow.Split('\t');
+            Value = int.Parse(fields[1]);
             mIsInit = true;
             dataRow = string.Empty;
         }

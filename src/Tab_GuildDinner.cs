@@ -25,10 +25,10 @@ namespace Shark
                 return;
             }
 
-            string[] item = dataRow.Split('\t');
-            Id = int.Parse(item[0]);
-            Cost = int.Parse(item[1]);
-            Bonus = int.Parse(item[2]);
+            string[] fields = dataRow.Split('\t');
+            Id = int.Parse(fields[0]);
+            Cost = int.Parse(fields[1]);
+            Bonus = int.Parse(fields[2]);
             mIsInit = true;
         }
 
@@ -41,9 +41,9 @@ namespace Shark
         {
             // The id was read in Load, so columns 1 and 2 are parsed here. dataRow is cleared
             // afterwards.
-            string[] item = dataRow.Split('\t');
-            Cost = int.Parse(item[1]);
-            Bonus = int.Parse(item[2]);
+            string[] fields = dataRow.Split('\t');
+            Cost = int.Parse(fields[1]);
+            Bonus = int.Parse(fields[2]);
             mIsInit = true;
             dataRow = string.Empty;
         }

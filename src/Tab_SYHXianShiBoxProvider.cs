@@ -42,28 +42,28 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            Id = int.Parse(mapName[0]);
-            LevelLimit = int.Parse(mapName[1]);
+            Id = int.Parse(fields[0]);
+            LevelLimit = int.Parse(fields[1]);
             // Columns 2-6 fill AwardIdexList in order, 7-11 ItemCostNumList and 12-16
             // ItemWorthNumList, so the lists share positions: index 0 of each comes from columns
             // 2, 7 and 12.
-            AwardIdexList.Add(int.Parse(mapName[2]));
-            AwardIdexList.Add(int.Parse(mapName[3]));
-            AwardIdexList.Add(int.Parse(mapName[4]));
-            AwardIdexList.Add(int.Parse(mapName[5]));
-            AwardIdexList.Add(int.Parse(mapName[6]));
-            ItemCostNumList.Add(int.Parse(mapName[7]));
-            ItemCostNumList.Add(int.Parse(mapName[8]));
-            ItemCostNumList.Add(int.Parse(mapName[9]));
-            ItemCostNumList.Add(int.Parse(mapName[10]));
-            ItemCostNumList.Add(int.Parse(mapName[11]));
-            ItemWorthNumList.Add(int.Parse(mapName[12]));
-            ItemWorthNumList.Add(int.Parse(mapName[13]));
-            ItemWorthNumList.Add(int.Parse(mapName[14]));
-            ItemWorthNumList.Add(int.Parse(mapName[15]));
-            ItemWorthNumList.Add(int.Parse(mapName[16]));
+            AwardIdexList.Add(int.Parse(fields[2]));
+            AwardIdexList.Add(int.Parse(fields[3]));
+            AwardIdexList.Add(int.Parse(fields[4]));
+            AwardIdexList.Add(int.Parse(fields[5]));
+            AwardIdexList.Add(int.Parse(fields[6]));
+            ItemCostNumList.Add(int.Parse(fields[7]));
+            ItemCostNumList.Add(int.Parse(fields[8]));
+            ItemCostNumList.Add(int.Parse(fields[9]));
+            ItemCostNumList.Add(int.Parse(fields[10]));
+            ItemCostNumList.Add(int.Parse(fields[11]));
+            ItemWorthNumList.Add(int.Parse(fields[12]));
+            ItemWorthNumList.Add(int.Parse(fields[13]));
+            ItemWorthNumList.Add(int.Parse(fields[14]));
+            ItemWorthNumList.Add(int.Parse(fields[15]));
+            ItemWorthNumList.Add(int.Parse(fields[16]));
             this.mIsInit = true;
         }
 
@@ -78,24 +78,24 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            LevelLimit = int.Parse(mapName[1]);
-            AwardIdexList.Add(int.Parse(mapName[2]));
-            AwardIdexList.Add(int.Parse(mapName[3]));
-            AwardIdexList.Add(int.Parse(mapName[4]));
-            AwardIdexList.Add(int.Parse(mapName[5]));
-            AwardIdexList.Add(int.Parse(mapName[6]));
-            ItemCostNumList.Add(int.Parse(mapName[7]));
-            ItemCostNumList.Add(int.Parse(mapName[8]));
-            ItemCostNumList.Add(int.Parse(mapName[9]));
-            ItemCostNumList.Add(int.Parse(mapName[10]));
-            ItemCostNumList.Add(int.Parse(mapName[11]));
-            ItemWorthNumList.Add(int.Parse(mapName[12]));
-            ItemWorthNumList.Add(int.Parse(mapName[13]));
-            ItemWorthNumList.Add(int.Parse(mapName[14]));
-            ItemWorthNumList.Add(int.Parse(mapName[15]));
-            ItemWorthNumList.Add(int.Parse(mapName[16]));
+            LevelLimit = int.Parse(fields[1]);
+            AwardIdexList.Add(int.Parse(fields[2]));
+            AwardIdexList.Add(int.Parse(fields[3]));
+            AwardIdexList.Add(int.Parse(fields[4]));
+            AwardIdexList.Add(int.Parse(fields[5]));
+            AwardIdexList.Add(int.Parse(fields[6]));
+            ItemCostNumList.Add(int.Parse(fields[7]));
+            ItemCostNumList.Add(int.Parse(fields[8]));
+            ItemCostNumList.Add(int.Parse(fields[9]));
+            ItemCostNumList.Add(int.Parse(fields[10]));
+            ItemCostNumList.Add(int.Parse(fields[11]));
+            ItemWorthNumList.Add(int.Parse(fields[12]));
+            ItemWorthNumList.Add(int.Parse(fields[13]));
+            ItemWorthNumList.Add(int.Parse(fields[14]));
+            ItemWorthNumList.Add(int.Parse(fields[15]));
+            ItemWorthNumList.Add(int.Parse(fields[16]));
             this.mIsInit = true;
             // After this the row is empty, and splitting it again gives a single-element array, so
             // indexing column 1 would throw.

@@ -45,33 +45,33 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            Id = int.Parse(mapName[0]);
-            LevelLimit = int.Parse(mapName[1]);
-            Param = int.Parse(mapName[2]);
+            Id = int.Parse(fields[0]);
+            LevelLimit = int.Parse(fields[1]);
+            Param = int.Parse(fields[2]);
             // Columns 3-6, 7-10, 11-14, 15-18 and 19-22 fill the five lists, so entry i of each
             // list describes the same slot. Column 7 goes with columns 3, 11, 15 and 19.
-            RMBList.Add(int.Parse(mapName[3]));
-            RMBList.Add(int.Parse(mapName[4]));
-            RMBList.Add(int.Parse(mapName[5]));
-            RMBList.Add(int.Parse(mapName[6]));
-            ItemIdList.Add(int.Parse(mapName[7]));
-            ItemIdList.Add(int.Parse(mapName[8]));
-            ItemIdList.Add(int.Parse(mapName[9]));
-            ItemIdList.Add(int.Parse(mapName[10]));
-            LimitNumList.Add(int.Parse(mapName[11]));
-            LimitNumList.Add(int.Parse(mapName[12]));
-            LimitNumList.Add(int.Parse(mapName[13]));
-            LimitNumList.Add(int.Parse(mapName[14]));
-            YuanBaoNumList.Add(int.Parse(mapName[15]));
-            YuanBaoNumList.Add(int.Parse(mapName[16]));
-            YuanBaoNumList.Add(int.Parse(mapName[17]));
-            YuanBaoNumList.Add(int.Parse(mapName[18]));
-            MailList.Add(int.Parse(mapName[19]));
-            MailList.Add(int.Parse(mapName[20]));
-            MailList.Add(int.Parse(mapName[21]));
-            MailList.Add(int.Parse(mapName[22]));
+            RMBList.Add(int.Parse(fields[3]));
+            RMBList.Add(int.Parse(fields[4]));
+            RMBList.Add(int.Parse(fields[5]));
+            RMBList.Add(int.Parse(fields[6]));
+            ItemIdList.Add(int.Parse(fields[7]));
+            ItemIdList.Add(int.Parse(fields[8]));
+            ItemIdList.Add(int.Parse(fields[9]));
+            ItemIdList.Add(int.Parse(fields[10]));
+            LimitNumList.Add(int.Parse(fields[11]));
+            LimitNumList.Add(int.Parse(fields[12]));
+            LimitNumList.Add(int.Parse(fields[13]));
+            LimitNumList.Add(int.Parse(fields[14]));
+            YuanBaoNumList.Add(int.Parse(fields[15]));
+            YuanBaoNumList.Add(int.Parse(fields[16]));
+            YuanBaoNumList.Add(int.Parse(fields[17]));
+            YuanBaoNumList.Add(int.Parse(fields[18]));
+            MailList.Add(int.Parse(fields[19]));
+            MailList.Add(int.Parse(fields[20]));
+            MailList.Add(int.Parse(fields[21]));
+            MailList.Add(int.Parse(fields[22]));
             this.mIsInit = true;
         }
 
@@ -86,30 +86,30 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            LevelLimit = int.Parse(mapName[1]);
-            Param = int.Parse(mapName[2]);
-            RMBList.Add(int.Parse(mapName[3]));
-            RMBList.Add(int.Parse(mapName[4]));
-            RMBList.Add(int.Parse(mapName[5]));
-            RMBList.Add(int.Parse(mapName[6]));
-            ItemIdList.Add(int.Parse(mapName[7]));
-            ItemIdList.Add(int.Parse(mapName[8]));
-            ItemIdList.Add(int.Parse(mapName[9]));
-            ItemIdList.Add(int.Parse(mapName[10]));
-            LimitNumList.Add(int.Parse(mapName[11]));
-            LimitNumList.Add(int.Parse(mapName[12]));
-            LimitNumList.Add(int.Parse(mapName[13]));
-            LimitNumList.Add(int.Parse(mapName[14]));
-            YuanBaoNumList.Add(int.Parse(mapName[15]));
-            YuanBaoNumList.Add(int.Parse(mapName[16]));
-            YuanBaoNumList.Add(int.Parse(mapName[17]));
-            YuanBaoNumList.Add(int.Parse(mapName[18]));
-            MailList.Add(int.Parse(mapName[19]));
-            MailList.Add(int.Parse(mapName[20]));
-            MailList.Add(int.Parse(mapName[21]));
-            MailList.Add(int.Parse(mapName[22]));
+            LevelLimit = int.Parse(fields[1]);
+            Param = int.Parse(fields[2]);
+            RMBList.Add(int.Parse(fields[3]));
+            RMBList.Add(int.Parse(fields[4]));
+            RMBList.Add(int.Parse(fields[5]));
+            RMBList.Add(int.Parse(fields[6]));
+            ItemIdList.Add(int.Parse(fields[7]));
+            ItemIdList.Add(int.Parse(fields[8]));
+            ItemIdList.Add(int.Parse(fields[9]));
+            ItemIdList.Add(int.Parse(fields[10]));
+            LimitNumList.Add(int.Parse(fields[11]));
+            LimitNumList.Add(int.Parse(fields[12]));
+            LimitNumList.Add(int.Parse(fields[13]));
+            LimitNumList.Add(int.Parse(fields[14]));
+            YuanBaoNumList.Add(int.Parse(fields[15]));
+            YuanBaoNumList.Add(int.Parse(fields[16]));
+            YuanBaoNumList.Add(int.Parse(fields[17]));
+            YuanBaoNumList.Add(int.Parse(fields[18]));
+            MailList.Add(int.Parse(fields[19]));
+            MailList.Add(int.Parse(fields[20]));
+            MailList.Add(int.Parse(fields[21]));
+            MailList.Add(int.Parse(fields[22]));
             this.mIsInit = true;
             dataRow = string.Empty;
         }

@@ -46,18 +46,18 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(mapName[0]);
-            ActivityName = mapName[1];
-            Score = int.Parse(mapName[2]);
-            CountLimit = int.Parse(mapName[3]);
-            DicId = int.Parse(mapName[4]);
-            MDId = int.Parse(mapName[5]);
-            ShowItemId = int.Parse(mapName[6]);
-            ActivityId = int.Parse(mapName[7]);
-            FuntionOpenID = int.Parse(mapName[8]);
-            UIID = int.Parse(mapName[9]);
+            ID = int.Parse(fields[0]);
+            ActivityName = fields[1];
+            Score = int.Parse(fields[2]);
+            CountLimit = int.Parse(fields[3]);
+            DicId = int.Parse(fields[4]);
+            MDId = int.Parse(fields[5]);
+            ShowItemId = int.Parse(fields[6]);
+            ActivityId = int.Parse(fields[7]);
+            FuntionOpenID = int.Parse(fields[8]);
+            UIID = int.Parse(fields[9]);
             this.mIsInit = true;
         }
 
@@ -71,17 +71,17 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ActivityName = mapName[1];
-            Score = int.Parse(mapName[2]);
-            CountLimit = int.Parse(mapName[3]);
-            DicId = int.Parse(mapName[4]);
-            MDId = int.Parse(mapName[5]);
-            ShowItemId = int.Parse(mapName[6]);
-            ActivityId = int.Parse(mapName[7]);
-            FuntionOpenID = int.Parse(mapName[8]);
-            UIID = int.Parse(mapName[9]);
+            ActivityName = fields[1];
+            Score = int.Parse(fields[2]);
+            CountLimit = int.Parse(fields[3]);
+            DicId = int.Parse(fields[4]);
+            MDId = int.Parse(fields[5]);
+            ShowItemId = int.Parse(fields[6]);
+            ActivityId = int.Parse(fields[7]);
+            FuntionOpenID = int.Parse(fields[8]);
+            UIID = int.Parse(fields[9]);
             this.mIsInit = true;
             dataRow = string.Empty;
         }

@@ -31,11 +31,11 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(mapName[0]);
-            ScoreLimit = int.Parse(mapName[1]);
-            DicId = int.Parse(mapName[2]);
+            ID = int.Parse(fields[0]);
+            ScoreLimit = int.Parse(fields[1]);
+            DicId = int.Parse(fields[2]);
             this.mIsInit = true;
         }
 
@@ -49,10 +49,10 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ScoreLimit = int.Parse(mapName[1]);
-            DicId = int.Parse(mapName[2]);
+            ScoreLimit = int.Parse(fields[1]);
+            DicId = int.Parse(fields[2]);
             this.mIsInit = true;
             dataRow = string.Empty;
         }

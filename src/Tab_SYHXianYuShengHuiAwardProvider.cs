@@ -43,26 +43,26 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(mapName[0]);
-            AwardIdex = int.Parse(mapName[1]);
-            LevelLimit = int.Parse(mapName[2]);
-            Parm = int.Parse(mapName[3]);
-            ParmSec = int.Parse(mapName[4]);
-            XianYuId = int.Parse(mapName[5]);
+            ID = int.Parse(fields[0]);
+            AwardIdex = int.Parse(fields[1]);
+            LevelLimit = int.Parse(fields[2]);
+            Parm = int.Parse(fields[3]);
+            ParmSec = int.Parse(fields[4]);
+            XianYuId = int.Parse(fields[5]);
             // The eight entries keep column order, so ShowItemList[0] is column 6 and
             // ShowItemList[7] is column 13.
-            ShowItemList.Add(int.Parse(mapName[6]));
-            ShowItemList.Add(int.Parse(mapName[7]));
-            ShowItemList.Add(int.Parse(mapName[8]));
-            ShowItemList.Add(int.Parse(mapName[9]));
-            ShowItemList.Add(int.Parse(mapName[10]));
-            ShowItemList.Add(int.Parse(mapName[11]));
-            ShowItemList.Add(int.Parse(mapName[12]));
-            ShowItemList.Add(int.Parse(mapName[13]));
+            ShowItemList.Add(int.Parse(fields[6]));
+            ShowItemList.Add(int.Parse(fields[7]));
+            ShowItemList.Add(int.Parse(fields[8]));
+            ShowItemList.Add(int.Parse(fields[9]));
+            ShowItemList.Add(int.Parse(fields[10]));
+            ShowItemList.Add(int.Parse(fields[11]));
+            ShowItemList.Add(int.Parse(fields[12]));
+            ShowItemList.Add(int.Parse(fields[13]));
             // DicId comes after the list, so widening the list shifts this index.
-            DicId = int.Parse(mapName[14]);
+            DicId = int.Parse(fields[14]);
             this.mIsInit = true;
         }
 
@@ -76,22 +76,22 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            AwardIdex = int.Parse(mapName[1]);
-            LevelLimit = int.Parse(mapName[2]);
-            Parm = int.Parse(mapName[3]);
-            ParmSec = int.Parse(mapName[4]);
-            XianYuId = int.Parse(mapName[5]);
-            ShowItemList.Add(int.Parse(mapName[6]));
-            ShowItemList.Add(int.Parse(mapName[7]));
-            ShowItemList.Add(int.Parse(mapName[8]));
-            ShowItemList.Add(int.Parse(mapName[9]));
-            ShowItemList.Add(int.Parse(mapName[10]));
-            ShowItemList.Add(int.Parse(mapName[11]));
-            ShowItemList.Add(int.Parse(mapName[12]));
-            ShowItemList.Add(int.Parse(mapName[13]));
-            DicId = int.Parse(mapName[14]);
+            AwardIdex = int.Parse(fields[1]);
+            LevelLimit = int.Parse(fields[2]);
+            Parm = int.Parse(fields[3]);
+            ParmSec = int.Parse(fields[4]);
+            XianYuId = int.Parse(fields[5]);
+            ShowItemList.Add(int.Parse(fields[6]));
+            ShowItemList.Add(int.Parse(fields[7]));
+            ShowItemList.Add(int.Parse(fields[8]));
+            ShowItemList.Add(int.Parse(fields[9]));
+            ShowItemList.Add(int.Parse(fields[10]));
+            ShowItemList.Add(int.Parse(fields[11]));
+            ShowItemList.Add(int.Parse(fields[12]));
+            ShowItemList.Add(int.Parse(fields[13]));
+            DicId = int.Parse(fields[14]);
             this.mIsInit = true;
             dataRow = string.Empty;
         }

@@ -41,17 +41,17 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(mapName[0]);
-            ActivityName = mapName[1];
-            StartWordLevelMd = int.Parse(mapName[2]);
-            StartIndexMD = int.Parse(mapName[3]);
-            StartId = int.Parse(mapName[4]);
-            EndId = int.Parse(mapName[5]);
-            DicId = int.Parse(mapName[6]);
+            ID = int.Parse(fields[0]);
+            ActivityName = fields[1];
+            StartWordLevelMd = int.Parse(fields[2]);
+            StartIndexMD = int.Parse(fields[3]);
+            StartId = int.Parse(fields[4]);
+            EndId = int.Parse(fields[5]);
+            DicId = int.Parse(fields[6]);
             // Taken as-is, so an empty cell gives an empty string rather than an error.
-            TimeInfo = mapName[7];
+            TimeInfo = fields[7];
             this.mIsInit = true;
         }
 
@@ -65,15 +65,15 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ActivityName = mapName[1];
-            StartWordLevelMd = int.Parse(mapName[2]);
-            StartIndexMD = int.Parse(mapName[3]);
-            StartId = int.Parse(mapName[4]);
-            EndId = int.Parse(mapName[5]);
-            DicId = int.Parse(mapName[6]);
-            TimeInfo = mapName[7];
+            ActivityName = fields[1];
+            StartWordLevelMd = int.Parse(fields[2]);
+            StartIndexMD = int.Parse(fields[3]);
+            StartId = int.Parse(fields[4]);
+            EndId = int.Parse(fields[5]);
+            DicId = int.Parse(fields[6]);
+            TimeInfo = fields[7];
             this.mIsInit = true;
             dataRow = string.Empty;
         }

@@ -41,16 +41,16 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(mapName[0]);
-            StrDic = int.Parse(mapName[1]);
-            MoneyType = int.Parse(mapName[2]);
-            MoneyNum = int.Parse(mapName[3]);
-            Dic = int.Parse(mapName[4]);
-            LevelLimit = int.Parse(mapName[5]);
-            ExtraReward = int.Parse(mapName[6]);
-            this.ShowItem = int.Parse(mapName[7]);
+            ID = int.Parse(fields[0]);
+            StrDic = int.Parse(fields[1]);
+            MoneyType = int.Parse(fields[2]);
+            MoneyNum = int.Parse(fields[3]);
+            Dic = int.Parse(fields[4]);
+            LevelLimit = int.Parse(fields[5]);
+            ExtraReward = int.Parse(fields[6]);
+            this.ShowItem = int.Parse(fields[7]);
             this.mIsInit = true;
         }
 
@@ -64,15 +64,15 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            StrDic = int.Parse(mapName[1]);
-            MoneyType = int.Parse(mapName[2]);
-            MoneyNum = int.Parse(mapName[3]);
-            Dic = int.Parse(mapName[4]);
-            LevelLimit = int.Parse(mapName[5]);
-            ExtraReward = int.Parse(mapName[6]);
-            this.ShowItem = int.Parse(mapName[7]);
+            StrDic = int.Parse(fields[1]);
+            MoneyType = int.Parse(fields[2]);
+            MoneyNum = int.Parse(fields[3]);
+            Dic = int.Parse(fields[4]);
+            LevelLimit = int.Parse(fields[5]);
+            ExtraReward = int.Parse(fields[6]);
+            this.ShowItem = int.Parse(fields[7]);
             this.mIsInit = true;
             dataRow = string.Empty;
         }

@@ -35,13 +35,13 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(mapName[0]);
-            MoneyNum = int.Parse(mapName[1]);
-            MoneyConsum = int.Parse(mapName[2]);
-            Type = int.Parse(mapName[3]);
-            RMBID = int.Parse(mapName[4]);
+            ID = int.Parse(fields[0]);
+            MoneyNum = int.Parse(fields[1]);
+            MoneyConsum = int.Parse(fields[2]);
+            Type = int.Parse(fields[3]);
+            RMBID = int.Parse(fields[4]);
             this.mIsInit = true;
         }
 
@@ -55,12 +55,12 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            MoneyNum = int.Parse(mapName[1]);
-            MoneyConsum = int.Parse(mapName[2]);
-            Type = int.Parse(mapName[3]);
-            RMBID = int.Parse(mapName[4]);
+            MoneyNum = int.Parse(fields[1]);
+            MoneyConsum = int.Parse(fields[2]);
+            Type = int.Parse(fields[3]);
+            RMBID = int.Parse(fields[4]);
             this.mIsInit = true;
             dataRow = string.Empty;
         }

@@ -42,26 +42,26 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            id = int.Parse(mapName[0]);
-            type = int.Parse(mapName[1]);
-            group = int.Parse(mapName[2]);
-            WorldLvMin = int.Parse(mapName[3]);
-            WorldLvMax = int.Parse(mapName[4]);
-            num = int.Parse(mapName[5]);
+            id = int.Parse(fields[0]);
+            type = int.Parse(fields[1]);
+            group = int.Parse(fields[2]);
+            WorldLvMin = int.Parse(fields[3]);
+            WorldLvMax = int.Parse(fields[4]);
+            num = int.Parse(fields[5]);
             // The columns alternate in pairs, so ItemIdList[i] is column 6+2i and ItemCountList[i]
             // is column 7+2i. Pair 4 uses columns 14 and 15.
-            ItemIdList.Add(int.Parse(mapName[6]));
-            ItemCountList.Add(int.Parse(mapName[7]));
-            ItemIdList.Add(int.Parse(mapName[8]));
-            ItemCountList.Add(int.Parse(mapName[9]));
-            ItemIdList.Add(int.Parse(mapName[10]));
-            ItemCountList.Add(int.Parse(mapName[11]));
-            ItemIdList.Add(int.Parse(mapName[12]));
-            ItemCountList.Add(int.Parse(mapName[13]));
-            ItemIdList.Add(int.Parse(mapName[14]));
-            ItemCountList.Add(int.Parse(mapName[15]));
+            ItemIdList.Add(int.Parse(fields[6]));
+            ItemCountList.Add(int.Parse(fields[7]));
+            ItemIdList.Add(int.Parse(fields[8]));
+            ItemCountList.Add(int.Parse(fields[9]));
+            ItemIdList.Add(int.Parse(fields[10]));
+            ItemCountList.Add(int.Parse(fields[11]));
+            ItemIdList.Add(int.Parse(fields[12]));
+            ItemCountList.Add(int.Parse(fields[13]));
+            ItemIdList.Add(int.Parse(fields[14]));
+            ItemCountList.Add(int.Parse(fields[15]));
             this.mIsInit = true;
         }
 
@@ -75,23 +75,23 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            type = int.Parse(mapName[1]);
-            group = int.Parse(mapName[2]);
-            WorldLvMin = int.Parse(mapName[3]);
-            WorldLvMax = int.Parse(mapName[4]);
-            num = int.Parse(mapName[5]);
-            ItemIdList.Add(int.Parse(mapName[6]));
-            ItemCountList.Add(int.Parse(mapName[7]));
-            ItemIdList.Add(int.Parse(mapName[8]));
-            ItemCountList.Add(int.Parse(mapName[9]));
-            ItemIdList.Add(int.Parse(mapName[10]));
-            ItemCountList.Add(int.Parse(mapName[11]));
-            ItemIdList.Add(int.Parse(mapName[12]));
-            ItemCountList.Add(int.Parse(mapName[13]));
-            ItemIdList.Add(int.Parse(mapName[14]));
-            ItemCountList.Add(int.Parse(mapName[15]));
+            type = int.Parse(fields[1]);
+            group = int.Parse(fields[2]);
+            WorldLvMin = int.Parse(fields[3]);
+            WorldLvMax = int.Parse(fields[4]);
+            num = int.Parse(fields[5]);
+            ItemIdList.Add(int.Parse(fields[6]));
+            ItemCountList.Add(int.Parse(fields[7]));
+            ItemIdList.Add(int.Parse(fields[8]));
+            ItemCountList.Add(int.Parse(fields[9]));
+            ItemIdList.Add(int.Parse(fields[10]));
+            ItemCountList.Add(int.Parse(fields[11]));
+            ItemIdList.Add(int.Parse(fields[12]));
+            ItemCountList.Add(int.Parse(fields[13]));
+            ItemIdList.Add(int.Parse(fields[14]));
+            ItemCountList.Add(int.Parse(fields[15]));
             this.mIsInit = true;
             dataRow = string.Empty;
         }

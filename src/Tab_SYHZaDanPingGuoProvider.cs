@@ -46,30 +46,30 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            id = int.Parse(mapName[0]);
-            type = int.Parse(mapName[1]);
-            group = int.Parse(mapName[2]);
-            WorldLvMin = int.Parse(mapName[3]);
-            WorldLvMax = int.Parse(mapName[4]);
+            id = int.Parse(fields[0]);
+            type = int.Parse(fields[1]);
+            group = int.Parse(fields[2]);
+            WorldLvMin = int.Parse(fields[3]);
+            WorldLvMax = int.Parse(fields[4]);
             // The columns repeat in triples, so entry i of the three lists comes from columns
             // 5+3i, 6+3i and 7+3i. Entry 2 uses columns 11, 12 and 13.
-            qualityList.Add(int.Parse(mapName[5]));
-            weightList.Add(int.Parse(mapName[6]));
-            rewardList.Add(int.Parse(mapName[7]));
-            qualityList.Add(int.Parse(mapName[8]));
-            weightList.Add(int.Parse(mapName[9]));
-            rewardList.Add(int.Parse(mapName[10]));
-            qualityList.Add(int.Parse(mapName[11]));
-            weightList.Add(int.Parse(mapName[12]));
-            rewardList.Add(int.Parse(mapName[13]));
-            qualityList.Add(int.Parse(mapName[14]));
-            weightList.Add(int.Parse(mapName[15]));
-            rewardList.Add(int.Parse(mapName[16]));
+            qualityList.Add(int.Parse(fields[5]));
+            weightList.Add(int.Parse(fields[6]));
+            rewardList.Add(int.Parse(fields[7]));
+            qualityList.Add(int.Parse(fields[8]));
+            weightList.Add(int.Parse(fields[9]));
+            rewardList.Add(int.Parse(fields[10]));
+            qualityList.Add(int.Parse(fields[11]));
+            weightList.Add(int.Parse(fields[12]));
+            rewardList.Add(int.Parse(fields[13]));
+            qualityList.Add(int.Parse(fields[14]));
+            weightList.Add(int.Parse(fields[15]));
+            rewardList.Add(int.Parse(fields[16]));
             // These come after the triples, so adding a triple moves both indexes.
-            showRate = int.Parse(mapName[17]);
-            rewardShow = int.Parse(mapName[18]);
+            showRate = int.Parse(fields[17]);
+            rewardShow = int.Parse(fields[18]);
             this.mIsInit = true;
         }
 
@@ -84,26 +84,26 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            type = int.Parse(mapName[1]);
-            group = int.Parse(mapName[2]);
-            WorldLvMin = int.Parse(mapName[3]);
-            WorldLvMax = int.Parse(mapName[4]);
-            qualityList.Add(int.Parse(mapName[5]));
-            weightList.Add(int.Parse(mapName[6]));
-            rewardList.Add(int.Parse(mapName[7]));
-            qualityList.Add(int.Parse(mapName[8]));
-            weightList.Add(int.Parse(mapName[9]));
-            rewardList.Add(int.Parse(mapName[10]));
-            qualityList.Add(int.Parse(mapName[11]));
-            weightList.Add(int.Parse(mapName[12]));
-            rewardList.Add(int.Parse(mapName[13]));
-            qualityList.Add(int.Parse(mapName[14]));
-            weightList.Add(int.Parse(mapName[15]));
-            rewardList.Add(int.Parse(mapName[16]));
-            showRate = int.Parse(mapName[17]);
-            rewardShow = int.Parse(mapName[18]);
+            type = int.Parse(fields[1]);
+            group = int.Parse(fields[2]);
+            WorldLvMin = int.Parse(fields[3]);
+            WorldLvMax = int.Parse(fields[4]);
+            qualityList.Add(int.Parse(fields[5]));
+            weightList.Add(int.Parse(fields[6]));
+            rewardList.Add(int.Parse(fields[7]));
+            qualityList.Add(int.Parse(fields[8]));
+            weightList.Add(int.Parse(fields[9]));
+            rewardList.Add(int.Parse(fields[10]));
+            qualityList.Add(int.Parse(fields[11]));
+            weightList.Add(int.Parse(fields[12]));
+            rewardList.Add(int.Parse(fields[13]));
+            qualityList.Add(int.Parse(fields[14]));
+            weightList.Add(int.Parse(fields[15]));
+            rewardList.Add(int.Parse(fields[16]));
+            showRate = int.Parse(fields[17]);
+            rewardShow = int.Parse(fields[18]);
             this.mIsInit = true;
             dataRow = string.Empty;
         }

@@ -41,44 +41,44 @@ namespace Shark
                 return;
             }
 
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ID = int.Parse(mapName[0]);
-            ActStartTime = int.Parse(mapName[1]);
-            RefMaxNum = int.Parse(mapName[2]);
-            RefFreeNum = int.Parse(mapName[3]);
+            ID = int.Parse(fields[0]);
+            ActStartTime = int.Parse(fields[1]);
+            RefMaxNum = int.Parse(fields[2]);
+            RefFreeNum = int.Parse(fields[3]);
             // Seven entries in column order, so WeekWeightList[0] is column 4 and
             // WeekWeightList[6] is column 10.
-            WeekWeightList.Add(int.Parse(mapName[4]));
-            WeekWeightList.Add(int.Parse(mapName[5]));
-            WeekWeightList.Add(int.Parse(mapName[6]));
-            WeekWeightList.Add(int.Parse(mapName[7]));
-            WeekWeightList.Add(int.Parse(mapName[8]));
-            WeekWeightList.Add(int.Parse(mapName[9]));
-            WeekWeightList.Add(int.Parse(mapName[10]));
+            WeekWeightList.Add(int.Parse(fields[4]));
+            WeekWeightList.Add(int.Parse(fields[5]));
+            WeekWeightList.Add(int.Parse(fields[6]));
+            WeekWeightList.Add(int.Parse(fields[7]));
+            WeekWeightList.Add(int.Parse(fields[8]));
+            WeekWeightList.Add(int.Parse(fields[9]));
+            WeekWeightList.Add(int.Parse(fields[10]));
             // PushLevelList[i] is column 11+i and PushShopIDList[i] is column 21+i. Both lists
             // have ten entries, so the same i lines them up: level column 13 goes with shop column
             // 23.
-            PushLevelList.Add(int.Parse(mapName[11]));
-            PushLevelList.Add(int.Parse(mapName[12]));
-            PushLevelList.Add(int.Parse(mapName[13]));
-            PushLevelList.Add(int.Parse(mapName[14]));
-            PushLevelList.Add(int.Parse(mapName[15]));
-            PushLevelList.Add(int.Parse(mapName[16]));
-            PushLevelList.Add(int.Parse(mapName[17]));
-            PushLevelList.Add(int.Parse(mapName[18]));
-            PushLevelList.Add(int.Parse(mapName[19]));
-            PushLevelList.Add(int.Parse(mapName[20]));
-            PushShopIDList.Add(int.Parse(mapName[21]));
-            PushShopIDList.Add(int.Parse(mapName[22]));
-            PushShopIDList.Add(int.Parse(mapName[23]));
-            PushShopIDList.Add(int.Parse(mapName[24]));
-            PushShopIDList.Add(int.Parse(mapName[25]));
-            PushShopIDList.Add(int.Parse(mapName[26]));
-            PushShopIDList.Add(int.Parse(mapName[27]));
-            PushShopIDList.Add(int.Parse(mapName[28]));
-            PushShopIDList.Add(int.Parse(mapName[29]));
-            PushShopIDList.Add(int.Parse(mapName[30]));
+            PushLevelList.Add(int.Parse(fields[11]));
+            PushLevelList.Add(int.Parse(fields[12]));
+            PushLevelList.Add(int.Parse(fields[13]));
+            PushLevelList.Add(int.Parse(fields[14]));
+            PushLevelList.Add(int.Parse(fields[15]));
+            PushLevelList.Add(int.Parse(fields[16]));
+            PushLevelList.Add(int.Parse(fields[17]));
+            PushLevelList.Add(int.Parse(fields[18]));
+            PushLevelList.Add(int.Parse(fields[19]));
+            PushLevelList.Add(int.Parse(fields[20]));
+            PushShopIDList.Add(int.Parse(fields[21]));
+            PushShopIDList.Add(int.Parse(fields[22]));
+            PushShopIDList.Add(int.Parse(fields[23]));
+            PushShopIDList.Add(int.Parse(fields[24]));
+            PushShopIDList.Add(int.Parse(fields[25]));
+            PushShopIDList.Add(int.Parse(fields[26]));
+            PushShopIDList.Add(int.Parse(fields[27]));
+            PushShopIDList.Add(int.Parse(fields[28]));
+            PushShopIDList.Add(int.Parse(fields[29]));
+            PushShopIDList.Add(int.Parse(fields[30]));
             this.mIsInit = true;
         }
 
@@ -93,38 +93,38 @@ namespace Shark
         /// </summary>
         private void Init()
         {
-            string[] mapName = dataRow.Split('\t');
+            string[] fields = dataRow.Split('\t');
 
-            ActStartTime = int.Parse(mapName[1]);
-            RefMaxNum = int.Parse(mapName[2]);
-            RefFreeNum = int.Parse(mapName[3]);
-            WeekWeightList.Add(int.Parse(mapName[4]));
-            WeekWeightList.Add(int.Parse(mapName[5]));
-            WeekWeightList.Add(int.Parse(mapName[6]));
-            WeekWeightList.Add(int.Parse(mapName[7]));
-            WeekWeightList.Add(int.Parse(mapName[8]));
-            WeekWeightList.Add(int.Parse(mapName[9]));
-            WeekWeightList.Add(int.Parse(mapName[10]));
-            PushLevelList.Add(int.Parse(mapName[11]));
-            PushLevelList.Add(int.Parse(mapName[12]));
-            PushLevelList.Add(int.Parse(mapName[13]));
-            PushLevelList.Add(int.Parse(mapName[14]));
-            PushLevelList.Add(int.Parse(mapName[15]));
-            PushLevelList.Add(int.Parse(mapName[16]));
-            PushLevelList.Add(int.Parse(mapName[17]));
-            PushLevelList.Add(int.Parse(mapName[18]));
-            PushLevelList.Add(int.Parse(mapName[19]));
-            PushLevelList.Add(int.Parse(mapName[20]));
-            PushShopIDList.Add(int.Parse(mapName[21]));
-            PushShopIDList.Add(int.Parse(mapName[22]));
-            PushShopIDList.Add(int.Parse(mapName[23]));
-            PushShopIDList.Add(int.Parse(mapName[24]));
-            PushShopIDList.Add(int.Parse(mapName[25]));
-            PushShopIDList.Add(int.Parse(mapName[26]));
-            PushShopIDList.Add(int.Parse(mapName[27]));
-            PushShopIDList.Add(int.Parse(mapName[28]));
-            PushShopIDList.Add(int.Parse(mapName[29]));
-            PushShopIDList.Add(int.Parse(mapName[30]));
+            ActStartTime = int.Parse(fields[1]);
+            RefMaxNum = int.Parse(fields[2]);
+            RefFreeNum = int.Parse(fields[3]);
+            WeekWeightList.Add(int.Parse(fields[4]));
+            WeekWeightList.Add(int.Parse(fields[5]));
+            WeekWeightList.Add(int.Parse(fields[6]));
+            WeekWeightList.Add(int.Parse(fields[7]));
+            WeekWeightList.Add(int.Parse(fields[8]));
+            WeekWeightList.Add(int.Parse(fields[9]));
+            WeekWeightList.Add(int.Parse(fields[10]));
+            PushLevelList.Add(int.Parse(fields[11]));
+            PushLevelList.Add(int.Parse(fields[12]));
+            PushLevelList.Add(int.Parse(fields[13]));
+            PushLevelList.Add(int.Parse(fields[14]));
+            PushLevelList.Add(int.Parse(fields[15]));
+            PushLevelList.Add(int.Parse(fields[16]));
+            PushLevelList.Add(int.Parse(fields[17]));
+            PushLevelList.Add(int.Parse(fields[18]));
+            PushLevelList.Add(int.Parse(fields[19]));
+            PushLevelList.Add(int.Parse(fields[20]));
+            PushShopIDList.Add(int.Parse(fields[21]));
+            PushShopIDList.Add(int.Parse(fields[22]));
+            PushShopIDList.Add(int.Parse(fields[23]));
+            PushShopIDList.Add(int.Parse(fields[24]));
+            PushShopIDList.Add(int.Parse(fields[25]));
+            PushShopIDList.Add(int.Parse(fields[26]));
+            PushShopIDList.Add(int.Parse(fields[27]));
+            PushShopIDList.Add(int.Parse(fields[28]));
+            PushShopIDList.Add(int.Parse(fields[29]));
+            PushShopIDList.Add(int.Parse(fields[30]));
             this.mIsInit = true;
             dataRow = string.Empty;
         }
