@@ -31,10 +31,7 @@ namespace Shark
 				this.Id = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.Id = int.Parse(array[0]);
 			this.ActivateLimitNum = int.Parse(array[1]);
 			// Ids and counts alternate by column, so index i of RewardItemIdList pairs with index
@@ -61,10 +58,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.ActivateLimitNum = int.Parse(array[1]);
 			this.RewardItemIdList.Add(int.Parse(array[2]));
 			this.RewardItemNumList.Add(int.Parse(array[3]));

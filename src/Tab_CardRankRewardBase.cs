@@ -38,10 +38,7 @@ namespace Shark
 				this.ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.ID = int.Parse(array[0]);
 			// Columns 1 and 2 give the two GoalList entries.
 			this.GoalList.Add(int.Parse(array[1]));
@@ -91,10 +88,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.GoalList.Add(int.Parse(array[1]));
 			this.GoalList.Add(int.Parse(array[2]));
 			this.Label = array[3];

@@ -31,10 +31,7 @@ namespace Shark
 				this.ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.ID = int.Parse(array[0]);
 			this.Name = array[1];
 			this.DropboxID = int.Parse(array[2]);
@@ -54,10 +51,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.Name = array[1];
 			this.DropboxID = int.Parse(array[2]);
 			this.GoldType = int.Parse(array[3]);

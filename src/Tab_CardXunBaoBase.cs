@@ -43,10 +43,7 @@ namespace Shark
 				this.Id = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.Id = int.Parse(array[0]);
 			// LowDropBox is a single value, unlike the three-entry high lists after it.
 			this.LowDropBox = int.Parse(array[1]);
@@ -88,10 +85,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.LowDropBox = int.Parse(array[1]);
 			this.HighDropBoxList.Add(int.Parse(array[2]));
 			this.HighDropBoxList.Add(int.Parse(array[3]));

@@ -28,10 +28,7 @@ namespace Shark
 				this.ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.ID = int.Parse(array[0]);
 			this.CardType = int.Parse(array[1]);
 			this.CardShow = int.Parse(array[2]);
@@ -49,10 +46,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.CardType = int.Parse(array[1]);
 			this.CardShow = int.Parse(array[2]);
 			this.ActivityGroup = int.Parse(array[3]);

@@ -33,10 +33,7 @@ namespace Shark
 				this.Id = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.Id = int.Parse(array[0]);
 			this.Name = array[1];
 			// Ids sit in columns 2 to 4 and values in 5 to 7, so AttrIdList[i] matches
@@ -62,10 +59,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.Name = array[1];
 			this.AttrIdList.Add(int.Parse(array[2]));
 			this.AttrIdList.Add(int.Parse(array[3]));

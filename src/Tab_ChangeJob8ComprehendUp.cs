@@ -36,10 +36,7 @@ namespace Shark
 				this.Id = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.Id = int.Parse(array[0]);
 			this.PartName = array[1];
 			this.ComprehendPos = int.Parse(array[2]);
@@ -67,10 +64,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.PartName = array[1];
 			this.ComprehendPos = int.Parse(array[2]);
 			this.ActiveProgressNum = int.Parse(array[3]);

@@ -36,10 +36,7 @@ namespace Shark
 				this.MissionId = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.MissionId = int.Parse(array[0]);
 			this.MissionDesc = int.Parse(array[1]);
 			this.MissionTriggerType = int.Parse(array[2]);
@@ -60,10 +57,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.MissionDesc = int.Parse(array[1]);
 			this.MissionTriggerType = int.Parse(array[2]);
 			this.Param = int.Parse(array[3]);

@@ -69,10 +69,7 @@ namespace Shark
 				this.ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.ID = int.Parse(array[0]);
 			// Columns 1 to 7 are kept as text; empty cells stay empty strings rather than failing.
 			this.MenPaiName = array[1];
@@ -119,10 +116,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.MenPaiName = array[1];
 			this.HeadPic = array[2];
 			this.HeadPicFemale = array[3];

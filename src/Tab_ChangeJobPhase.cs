@@ -47,10 +47,7 @@ namespace Shark
 				this.ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.ID = int.Parse(array[0]);
 			this.Name = array[1];
 			this.DictID = array[2];
@@ -107,10 +104,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.Name = array[1];
 			this.DictID = array[2];
 			this.EndMissionID = int.Parse(array[3]);

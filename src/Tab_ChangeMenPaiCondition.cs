@@ -26,10 +26,7 @@ namespace Shark
 				this.ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.ID = int.Parse(array[0]);
 			this.Type = int.Parse(array[1]);
 			this.Param = int.Parse(array[2]);
@@ -46,10 +43,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.Type = int.Parse(array[1]);
 			this.Param = int.Parse(array[2]);
 			this.mIsInit = true;

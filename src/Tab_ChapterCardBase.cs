@@ -41,10 +41,7 @@ namespace Shark
 				this.ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] array = dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = dataRow.Split('\t');
 			this.ID = int.Parse(array[0]);
 			// CardName and CardDesc are taken as is, so a tab inside a cell would shift every
 			// later column.
@@ -70,10 +67,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] array = this.dataRow.Split(new char[]
-			{
-				'\t'
-			});
+			string[] array = this.dataRow.Split('\t');
 			this.CardName = array[1];
 			this.CardDesc = array[2];
 			this.UIModelID = int.Parse(array[3]);
