@@ -31,12 +31,12 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
 			// Columns 0 to 7 are read by position, so the table's column order must match.
 			// float.Parse uses the invariant culture's decimal point.
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Id = int.Parse(strFileds[0]);
 			ShakeCount = int.Parse(strFileds[1]);
 			ShakeInterval = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
@@ -53,7 +53,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			ShakeCount = int.Parse(strFileds[1]);
 			ShakeInterval = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
 			ShakePower = float.Parse(strFileds[3], CultureInfo.InvariantCulture);

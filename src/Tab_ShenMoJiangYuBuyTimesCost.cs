@@ -18,10 +18,10 @@ namespace Shark
 				this.dataRow = dataRow;
 				// Only the id is read now; the whole row is kept until Init. A row lacking a tab
 				// throws.
-				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ID = Int32.Parse(strs[0]);
 			this.CostMoneyType = Int32.Parse(strs[1]);
 			this.CostMoneyValue = Int32.Parse(strs[2]);
@@ -40,7 +40,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.CostMoneyType = Int32.Parse(strs[1]);
 			this.CostMoneyValue = Int32.Parse(strs[2]);
 			mIsInit = true;

@@ -25,10 +25,10 @@ namespace Shark
 				this.dataRow = dataRow;
 				// Deferred mode parses only the id; a row without any tab throws because IndexOf
 				// returns -1.
-				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ID = Int32.Parse(strs[0]);
 			this.Name = strs[1];
 			// Columns 2-13 always give twelve entries, empty slots included, so the sheet must
@@ -67,7 +67,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.Name = strs[1];
 			TypeIdList.Add(Int32.Parse(strs[2]));
 			TypeIdList.Add(Int32.Parse(strs[3]));

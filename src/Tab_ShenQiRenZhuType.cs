@@ -24,10 +24,10 @@ namespace Shark
 			{
 				this.dataRow = dataRow;
 				// Only the id is parsed in deferred mode; a row without a tab throws.
-				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ID = Int32.Parse(strs[0]);
 			this.DicStrId = Int32.Parse(strs[1]);
 			this.GoalType = Int32.Parse(strs[2]);
@@ -56,7 +56,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.DicStrId = Int32.Parse(strs[1]);
 			this.GoalType = Int32.Parse(strs[2]);
 			this.GoalNum = Int32.Parse(strs[3]);

@@ -38,10 +38,10 @@ namespace Shark
 				this.dataRow = dataRow;
 				// Deferred mode parses only the id before the first tab and keeps the row; a row
 				// without a tab throws.
-				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ID = Int32.Parse(strs[0]);
 			this.Name = strs[1];
 			this.Icon = strs[2];
@@ -94,7 +94,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.Name = strs[1];
 			this.Icon = strs[2];
 			this.MenPai = Int32.Parse(strs[3]);

@@ -18,10 +18,10 @@ namespace Shark
 			{
 				this.dataRow = dataRow;
 				// Deferred mode parses only the id; a row with no tab throws.
-				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ID = Int32.Parse(strs[0]);
 			// Columns 1-8 alternate id and max level, so ShenShiIdList[i] pairs with
 			// ShenShiMaxLevelList[i] and each list always holds four entries, e.g. the third pair
@@ -49,7 +49,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			ShenShiIdList.Add(Int32.Parse(strs[1]));
 			ShenShiMaxLevelList.Add(Int32.Parse(strs[2]));
 			ShenShiIdList.Add(Int32.Parse(strs[3]));

@@ -24,10 +24,10 @@ namespace Shark
 				this.dataRow = dataRow;
 				// Only the id is parsed in deferred mode; a tab-less row throws because IndexOf
 				// returns -1.
-				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ID = Int32.Parse(strs[0]);
 			this.Name = strs[1];
 			this.Icon = strs[2];
@@ -65,7 +65,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.Name = strs[1];
 			this.Icon = strs[2];
 			AttrIdList.Add(Int32.Parse(strs[3]));

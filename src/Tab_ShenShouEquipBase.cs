@@ -30,10 +30,10 @@ namespace Shark
 			{
 				this.dataRow = dataRow;
 				// Deferred mode reads only the id and keeps the row; a row without a tab throws.
-				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ID = Int32.Parse(strs[0]);
 			this.Name = strs[1];
 			this.Icon = strs[2];
@@ -70,7 +70,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.Name = strs[1];
 			this.Icon = strs[2];
 			this.Exp = Int32.Parse(strs[3]);

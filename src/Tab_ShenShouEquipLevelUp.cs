@@ -21,10 +21,10 @@ namespace Shark
 			{
 				this.dataRow = dataRow;
 				// Only the id is parsed in deferred mode; a row lacking a tab throws.
-				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ID = Int32.Parse(strs[0]);
 			this.Name = strs[1];
 			this.Exp = Int32.Parse(strs[2]);
@@ -50,7 +50,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.Name = strs[1];
 			this.Exp = Int32.Parse(strs[2]);
 			this.Quality = Int32.Parse(strs[3]);

@@ -19,10 +19,10 @@ namespace Shark
 				this.dataRow = dataRow;
 				// Deferred mode parses only the id before the first tab; a row without a tab
 				// throws.
-				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ID = Int32.Parse(strs[0]);
 			this.PassiveSkillId = Int32.Parse(strs[1]);
 			this.Level = Int32.Parse(strs[2]);
@@ -42,7 +42,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.PassiveSkillId = Int32.Parse(strs[1]);
 			this.Level = Int32.Parse(strs[2]);
 			this.SkillDescId = Int32.Parse(strs[3]);

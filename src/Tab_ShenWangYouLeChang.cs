@@ -27,10 +27,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Id = int.Parse(strFileds[0]);
 			MonsterName = strFileds[1];
 			PosX = int.Parse(strFileds[2]);
@@ -48,7 +48,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			MonsterName = strFileds[1];
 			PosX = int.Parse(strFileds[2]);
 			PosZ = int.Parse(strFileds[3]);

@@ -24,10 +24,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Id = int.Parse(strFileds[0]);
 			ChapterStr = strFileds[1];
 			ChapterName = strFileds[2];
@@ -48,7 +48,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			ChapterStr = strFileds[1];
 			ChapterName = strFileds[2];
 			ChapterType = strFileds[3];

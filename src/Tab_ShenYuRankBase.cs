@@ -23,10 +23,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				ID = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				ID = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			ID = int.Parse(strFileds[0]);
 			Name = strFileds[1];
 			// Columns 2 to 4 are kept as raw strings. Empty cells become empty entries, so each
@@ -45,7 +45,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Name = strFileds[1];
 			TitleList.Add(strFileds[2]);
 			TitleList.Add(strFileds[3]);

@@ -22,10 +22,10 @@ namespace Shark
 				this.dataRow = dataRow;
 				// Only the first column is parsed now so the provider can key the row by id; a row
 				// with no tab makes IndexOf return -1 and Substring throws.
-				this.Id = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.Id = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.Id = Int32.Parse(strs[0]);
 			// Any casing of "true" counts as true; every other text, including an empty cell,
 			// gives false.
@@ -52,7 +52,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.IsActive = ((strs[1].ToUpper().Equals("TRUE"))?(true) : (false));
 			this.BossCount = Int32.Parse(strs[2]);
 			UnLockTypeList.Add(Int32.Parse(strs[3]));

@@ -22,10 +22,10 @@ namespace Shark
 				this.dataRow = dataRow;
 				// Only the id is parsed here and the row is kept for Init; a row without a tab
 				// throws, since IndexOf returns -1.
-				this.Id = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.Id = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.Id = Int32.Parse(strs[0]);
 			this.TypeName = strs[1];
 			// Case-insensitive match on "TRUE"; anything else, empty included, reads as false.
@@ -52,7 +52,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.TypeName = strs[1];
 			this.IsActive = ((strs[2].ToUpper().Equals("TRUE"))?(true) : (false));
 			this.LockStrId = Int32.Parse(strs[3]);

@@ -25,10 +25,10 @@ namespace Shark
 				this.dataRow = dataRow;
 				// In deferred mode only the id before the first tab is parsed; a tab-less row
 				// throws because IndexOf returns -1.
-				this.Id = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.Id = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.Id = Int32.Parse(strs[0]);
 			this.ItemId = Int32.Parse(strs[1]);
 			this.ItemCount = Int32.Parse(strs[2]);
@@ -64,7 +64,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ItemId = Int32.Parse(strs[1]);
 			this.ItemCount = Int32.Parse(strs[2]);
 			this.EffectIndex = Int32.Parse(strs[3]);

@@ -20,10 +20,10 @@ namespace Shark
 				this.dataRow = dataRow;
 				// Deferred mode parses only the id and keeps the row; a row with no tab throws
 				// here.
-				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('	')));
+				this.ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.ID = Int32.Parse(strs[0]);
 			this.PassiveSkillId = Int32.Parse(strs[1]);
 			this.SkillLevel = Int32.Parse(strs[2]);
@@ -45,7 +45,7 @@ namespace Shark
 		/// </summary>
 		void Init()
 		{
-			string[] strs = dataRow.Split('	');
+			string[] strs = dataRow.Split('\t');
 			this.PassiveSkillId = Int32.Parse(strs[1]);
 			this.SkillLevel = Int32.Parse(strs[2]);
 			this.LockDesc = strs[3];

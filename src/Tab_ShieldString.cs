@@ -20,12 +20,12 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
 			// A row with only one column throws on strFileds[1]. An empty second cell gives an
 			// empty ShieldStr.
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Id = int.Parse(strFileds[0]);
 			ShieldStr = strFileds[1];
 			this.mIsInit = true;
@@ -36,7 +36,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			ShieldStr = strFileds[1];
 			this.mIsInit = true;
 			this.dataRow = string.Empty;

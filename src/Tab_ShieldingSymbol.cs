@@ -19,11 +19,11 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
 			// A row with no second column makes strFileds[1] throw IndexOutOfRangeException.
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Id = int.Parse(strFileds[0]);
 			StrSymbol = strFileds[1];
 			this.mIsInit = true;
@@ -34,7 +34,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			StrSymbol = strFileds[1];
 			this.mIsInit = true;
 			this.dataRow = string.Empty;

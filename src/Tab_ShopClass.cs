@@ -22,10 +22,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Id = int.Parse(strFileds[0]);
 			Name = strFileds[1];
 			// Columns 2 to 31 are appended in order, giving thirty type IDs per parse. A row needs
@@ -71,7 +71,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Name = strFileds[1];
 			TypeIDList.Add(int.Parse(strFileds[2]));
 			TypeIDList.Add(int.Parse(strFileds[3]));

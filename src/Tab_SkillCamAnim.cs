@@ -21,10 +21,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Id = int.Parse(strFileds[0]);
 			// Both times use float.Parse with the invariant culture's decimal point.
 			TotalTime = float.Parse(strFileds[1], CultureInfo.InvariantCulture);
@@ -37,7 +37,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			TotalTime = float.Parse(strFileds[1], CultureInfo.InvariantCulture);
 			DelayTime = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
 			this.mIsInit = true;

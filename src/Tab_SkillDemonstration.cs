@@ -28,10 +28,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				ID = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				ID = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			ID = int.Parse(strFileds[0]);
 			EffectId = int.Parse(strFileds[1]);
 			// Column 2 gives the only passive skill entry. Columns 3 to 8 are kept as six raw
@@ -57,7 +57,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			EffectId = int.Parse(strFileds[1]);
 			PassiveSkillList.Add(int.Parse(strFileds[2]));
 			SkillList.Add(strFileds[3]);

@@ -30,10 +30,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Id = int.Parse(strFileds[0]);
 			FullPathName = strFileds[1];
 			PanLevel = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
@@ -58,7 +58,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			FullPathName = strFileds[1];
 			PanLevel = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
 			Volume = float.Parse(strFileds[3], CultureInfo.InvariantCulture);

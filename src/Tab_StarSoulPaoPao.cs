@@ -24,10 +24,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				ID = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				ID = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			ID = int.Parse(strFileds[0]);
 			Text = strFileds[1];
 			SceneID = int.Parse(strFileds[2]);
@@ -44,7 +44,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Text = strFileds[1];
 			SceneID = int.Parse(strFileds[2]);
 			Weight = int.Parse(strFileds[3]);

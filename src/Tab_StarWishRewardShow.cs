@@ -22,10 +22,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				ModelTypeId = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				ModelTypeId = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			ModelTypeId = int.Parse(strFileds[0]);
 			// Columns 1 to 14 hold fourteen item IDs.
 			ItemIDList.Add(int.Parse(strFileds[1]));
@@ -72,7 +72,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			ItemIDList.Add(int.Parse(strFileds[1]));
 			ItemIDList.Add(int.Parse(strFileds[2]));
 			ItemIDList.Add(int.Parse(strFileds[3]));

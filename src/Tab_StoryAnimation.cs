@@ -26,10 +26,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Id = int.Parse(strFileds[0]);
 			// Each flag is true only for the text TRUE in any case. Any other value, including an
 			// empty cell, gives false.
@@ -50,7 +50,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			IsCanSkip = strFileds[1].ToUpper().Equals("TRUE")?true:false;
 			Delay = float.Parse(strFileds[2], CultureInfo.InvariantCulture);
 			IsReplay = strFileds[3].ToUpper().Equals("TRUE")?true:false;

@@ -21,10 +21,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				Id = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Id = int.Parse(strFileds[0]);
 			// Columns 1 to 5 become five effect IDs in order. Each cell must be an integer, or
 			// int.Parse throws.
@@ -42,7 +42,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			EffectIdList.Add(int.Parse(strFileds[1]));
 			EffectIdList.Add(int.Parse(strFileds[2]));
 			EffectIdList.Add(int.Parse(strFileds[3]));

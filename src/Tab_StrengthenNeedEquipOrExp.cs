@@ -28,10 +28,10 @@ namespace Shark
 			if (DataProvider.IsDelayLoad)
 			{
 				this.dataRow = dataRow;
-				ID = int.Parse(dataRow.Substring(0,dataRow.IndexOf('	')));
+				ID = int.Parse(dataRow.Substring(0,dataRow.IndexOf('\t')));
 				return;
 			}
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			ID = int.Parse(strFileds[0]);
 			Name = strFileds[1];
 			// Every column after Name is parsed as int, so a blank or decimal cell throws. Unused
@@ -54,7 +54,7 @@ namespace Shark
 		/// </summary>
 		private void Init()
 		{
-			string[] strFileds = dataRow.Split('	');
+			string[] strFileds = dataRow.Split('\t');
 			Name = strFileds[1];
 			Icon = int.Parse(strFileds[2]);
 			Type = int.Parse(strFileds[3]);
